@@ -1,0 +1,42 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class PhNumCheck : MonoBehaviour
+{
+    public Text Name;
+    public Text date;
+    public Text month;
+    public Text year;
+    public Text PhnNumber;
+
+    // Use this for initialization
+    void Start () {
+
+    }
+	
+	// Update is called once per frame
+	void Update () {
+        // The button stays disabled while any field is empty or no gender toggle is on.
+        if (Name.text != "" && date.text != "" && month.text != "" && year.text != "" && Gridvalues.instance.gender.AnyTogglesOn() && PhnNumber.text != "")
+        {
+         if(interactability())
+            {
+                GetComponent<Button>().interactable = true;
+            }
+            else
+            GetComponent<Button>().interactable = false;
+        }
+        else
+            GetComponent<Button>().interactable = false;
+    }
+    bool interactability()
+    {
+        // Any one check failing keeps the button disabled. Day and month must parse as integers,
+        // so a non-numeric entry would throw here. The year is checked only for length, not range.
+        if (int.Parse(date.text) > 31 || int.Parse(date.text)<1 || int.Parse(month.text) > 12 || int.Parse(month.text) < 1||Name.text.Length<3||year.text.Length<4||PhnNumber.text.Length<10)
+            return false;
+        else
+            return true;
+
+    }
+}

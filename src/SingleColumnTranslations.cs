@@ -1,0 +1,7 @@
+/// <summary>
+/// Holds one title per translation row.
+/// </summary>
+public class SingleColumnTranslations
+{
+    public string Title { get; set; }
+}
