@@ -7,6 +7,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Linq;
 using SqlCipher4Unity3D;
+using AutoComplete;
 
 public class LicensingManager : MonoBehaviour
 {

@@ -1,6 +1,4 @@
-using JetBrains.Annotations;
 using System.Net.Mail;
-using Tyrfing;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;

@@ -5,26 +5,8 @@ using UnityEngine.UI;
 /// Both methods read Gridvalues.instance and Sentences.instance, so those singletons must be set
 /// before either method runs.
 /// </summary>
-public class Panel : MonoBehaviour
+public partial class Panel : MonoBehaviour
 {
-    /// <summary>
-    /// This class never assigns this field, so it stays null until something else sets it.
-    /// </summary>
-    public static Panel instance;
-    public Text Luckydays;
-    /// <summary>
-    /// This buffer is rebuilt from scratch on each call to Lucky_Days.
-    /// </summary>
-    string luckydays;
-    /// <summary>
-    /// Holds the latest computed number. KUANumber resets it at the start of every call.
-    /// </summary>
-    int kua;
-    /// <summary>
-    /// These are indexed by number minus one, so the list order decides which item stands for which
-    /// number.
-    /// </summary>
-    public List<GameObject> KUAReps;
 
     /// <summary>
     /// Builds the list of favourable-day sentences for the current Driver and Conductor and writes

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using SFB;
 
 public partial class Panel : MonoBehaviour
 {
@@ -294,7 +293,7 @@ public partial class Panel : MonoBehaviour
         }
         else if (PlayerPrefs.HasKey("Master Name"))
         {
-            StartCoroutine(ShowSaveDialogCoroutine());
+            StartCoroutine(download());
         }
     }
 }

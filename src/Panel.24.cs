@@ -12,6 +12,7 @@ using iText.Layout.Properties;
 using UnityEngine.UI;
 using Canvas = iText.Layout.Canvas;
 using Text = iText.Layout.Element.Text;
+using TextAlignment = iText.Layout.Properties.TextAlignment;
 
 public partial class Panel : MonoBehaviour
 {

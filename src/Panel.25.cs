@@ -20,7 +20,6 @@ using TextAlignment = iText.Layout.Properties.TextAlignment;
 public partial class Panel : MonoBehaviour
 {
    
-    string path;
     
     /// <summary>
     /// Coroutine run by Unity: it pauses at the save dialog and resumes once the user confirms or

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Linq;
-using UnityEngine.SocialPlatforms.Impl;
 using UnityEngine.Networking;
 using System.Timers;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using SimpleJSON;
 using UnityEngine.UI;
 
 public partial class Panel : MonoBehaviour

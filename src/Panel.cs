@@ -10,10 +10,8 @@ using System.IO;
 using System;
 using UnityEngine.EventSystems;
 using UnityEngine.Networking;
-using AVideoPlayerr;
 using UnityEngine.SceneManagement;
 using iText.IO.Image;
-using Avoidance;
 using Text = UnityEngine.UI.Text;
 using Canvas = UnityEngine.Canvas;
 

@@ -4,7 +4,7 @@ using UnityEngine;
 using SqlCipher4Unity3D;
 using System.Collections.Generic;
 
-public class Sentences : MonoBehaviour
+public partial class Sentences : MonoBehaviour
 {
 	public static Sentences instance;
 	public String _1LP, _2LP, _3LP, _4LP, _5LP, _6LP, _7LP, _8LP, _9LP;
