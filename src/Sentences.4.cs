@@ -273,4 +273,71 @@ public partial class Sentences : MonoBehaviour
         c8 = UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Description1) + " " + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Description2) + " " + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Description3) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Description4) + " " + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Description5) + " " + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Description6) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary1) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary2) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary3) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary4) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary5) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary6) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary7) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary8) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary9) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary10) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary11) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary12) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary13) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary14) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[7].Summary15) + "\r\n\r\n";
         c9 = UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Description1) + " " + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Description2) + " " + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Description3) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Description4) + " " + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Description5) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary1) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary2) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary3) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary4) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary5) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary6) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary7) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary8) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary9) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary10) + "\r\n\r\n" + UnicodeToKrutidev.UnicodeToKrutiDev(DriverConductorResults[8].Summary11) + "\r\n\r\n";
     }
+
+    /// <summary>
+    /// Fills the same fields as SetMarathi from the same three lists, showing the stored text as it
+    /// is: only Marathi goes through UnicodeToKrutiDev. The same entries are read, so the same
+    /// index rules and exceptions apply, and the fields SetMarathi splits end the same way here.
+    /// </summary>
+    public void SetPunjabi()
+    {
+        var b = VedicBoosterResults;
+        var l = LuckyAvoidResults;
+        _1b = Lines(b[0].Title); _1LP = _1AP = l[1].Profession; _1Ld = _1Ad = l[1].Days; _1Lc = l[1].LuckyColors; _1Ac = Lines(l[1].AvoidColors);
+        _2b = Lines(b[1].Title); _2LP = _2AP = l[2].Profession; _2Ld = _2Ad = l[2].Days; _2Lc = l[2].LuckyColors; _2Ac = Lines(l[2].AvoidColors);
+        _3b = Lines(b[2].Title); _3LP = _3AP = l[3].Profession; _3Ld = _3Ad = l[3].Days; _3Lc = l[3].LuckyColors; _3Ac = l[3].AvoidColors;
+        _4b = Lines(b[3].Title); _4LP = _4AP = l[4].Profession; _4Ld = _4Ad = l[4].Days; _4Lc = l[4].LuckyColors; _4Ac = Lines(l[4].AvoidColors);
+        _5b = Lines(b[4].Title); _5LP = _5AP = l[5].Profession; _5Ld = _5Ad = l[5].Days; _5Lc = l[5].LuckyColors; _5Ac = l[5].AvoidColors;
+        _6b = Lines(b[5].Title); _6LP = _6AP = l[6].Profession; _6Ld = _6Ad = l[6].Days; _6Lc = Lines(l[6].LuckyColors); _6Ac = l[6].AvoidColors;
+        _7b = Lines(b[6].Title); _7LP = _7AP = l[7].Profession; _7Ld = _7Ad = l[7].Days; _7Lc = l[7].LuckyColors; _7Ac = l[7].AvoidColors;
+        _8b = Lines(b[7].Title); _8LP = _8AP = l[8].Profession; _8Ld = _8Ad = l[8].Days; _8Lc = l[8].LuckyColors; _8Ac = Lines(l[8].AvoidColors);
+        _9b = Lines(b[8].Title); _9LP = _9AP = l[9].Profession; _9Ld = _9Ad = l[9].Days; _9Lc = Lines(l[9].LuckyColors); _9Ac = Lines(l[9].AvoidColors);
+        // Same paragraph layout as SetMarathi; only d1/c1 end with a single line break.
+        string first = Report(0, "334", 9);
+        d1 = c1 = first.Substring(0, first.Length - 2);
+        d2 = c2 = Report(1, "3332", 11);
+        d3 = c3 = Report(2, "3333", 13);
+        d4 = c4 = Report(3, "3332", 14);
+        d5 = c5 = Report(4, "32", 13);
+        d6 = c6 = Report(5, "3333", 13);
+        d7 = c7 = Report(6, "34", 13);
+        d8 = c8 = Report(7, "33", 15);
+        d9 = c9 = Report(8, "32", 11);
+    }
+
+    public void SetBengali()
+    {
+        SetPunjabi();
+    }
+
+    public void SetGujrati()
+    {
+        SetPunjabi();
+    }
+
+    // The text of SetMarathi's split-and-append loops without conversion: each literal "\r\n"
+    // marker becomes a real CR LF, and one more CR LF ends the text.
+    static string Lines(string text)
+    {
+        return text.Replace("\\r\\n", "\r\n") + "\r\n";
+    }
+
+    // One DriverReports entry: the descriptions in groups whose sizes are the digits of groups,
+    // joined by spaces, then Summary1 up to summaries; each paragraph ends with a blank line.
+    string Report(int index, string groups, int summaries)
+    {
+        DriverConductorReportsModel r = DriverConductorResults[index];
+        string[] d = { r.Description1, r.Description2, r.Description3, r.Description4, r.Description5, r.Description6, r.Description7, r.Description8, r.Description9, r.Description10, r.Description11, r.Description12 };
+        string[] s = { r.Summary1, r.Summary2, r.Summary3, r.Summary4, r.Summary5, r.Summary6, r.Summary7, r.Summary8, r.Summary9, r.Summary10, r.Summary11, r.Summary12, r.Summary13, r.Summary14, r.Summary15 };
+        string text = "";
+        int n = 0;
+        foreach (char g in groups)
+        {
+            text += string.Join(" ", d, n, g - '0') + "\r\n\r\n";
+            n += g - '0';
+        }
+        for (n = 0; n < summaries; n++)
+            text += s[n] + "\r\n\r\n";
+        return text;
+    }
 }
