@@ -126,6 +126,7 @@ public class AstroMaster : MonoBehaviour
             ProcessStartInfo pro= new ProcessStartInfo();
             pro.FileName = filepath;
             pro.Verb = "Print";
+            pro.UseShellExecute = true;
             pro.CreateNoWindow = false;
             pro.WindowStyle = ProcessWindowStyle.Normal;
 

@@ -349,7 +349,7 @@ public partial class Panel : MonoBehaviour
             }
             if (Gridvalues.instance.Driver == 8 && Gridvalues.instance.Conductor == 9)
             {
-                avoidDays = avoidDays + Sentences.instance._1Ad + "\r\n" + Sentences.instance._2Ad + "\r\n" + Sentences.instance._6Ad + "\r\n" + Sentences.instance._9Ad + "\r\n" + Sentences.instance._6Ad + "\r\n" + Sentences.instance._8Ad + "\r\n\r\n";
+                avoidDays = avoidDays + Sentences.instance._1Ad + "\r\n" + Sentences.instance._2Ad + "\r\n" + Sentences.instance._4Ad + "\r\n" + Sentences.instance._9Ad + "\r\n" + Sentences.instance._6Ad + "\r\n" + Sentences.instance._8Ad + "\r\n\r\n";
             }
             if (Gridvalues.instance.Driver == 9 && Gridvalues.instance.Conductor == 1)
             {
@@ -691,7 +691,7 @@ public partial class Panel : MonoBehaviour
             }
             if (Gridvalues.instance.Driver == 8 && Gridvalues.instance.Conductor == 9)
             {
-                avoidDays = avoidDays + Sentences.instance._1Ad + "\r\n" + Sentences.instance._2Ad + "\r\n" + Sentences.instance._6Ad + "\r\n" + Sentences.instance._9Ad + "\r\n" + Sentences.instance._6Ad + "\r\n" + Sentences.instance._8Ad + "\r\n\r\n";
+                avoidDays = avoidDays + Sentences.instance._1Ad + "\r\n" + Sentences.instance._2Ad + "\r\n" + Sentences.instance._4Ad + "\r\n" + Sentences.instance._9Ad + "\r\n" + Sentences.instance._6Ad + "\r\n" + Sentences.instance._8Ad + "\r\n\r\n";
             }
             if (Gridvalues.instance.Driver == 9 && Gridvalues.instance.Conductor == 1)
             {
@@ -1064,7 +1064,7 @@ public partial class Panel : MonoBehaviour
             }
             if (Gridvalues.instance.Driver == 8 && Gridvalues.instance.Conductor == 9)
             {
-                avoidDays = avoidDays + Sentences.instance._1Ad + "\r\n" + Sentences.instance._2Ad + "\r\n" + Sentences.instance._6Ad + "\r\n" + Sentences.instance._9Ad + "\r\n" + Sentences.instance._6Ad + "\r\n" + Sentences.instance._8Ad + "\r\n\r\n";
+                avoidDays = avoidDays + Sentences.instance._1Ad + "\r\n" + Sentences.instance._2Ad + "\r\n" + Sentences.instance._4Ad + "\r\n" + Sentences.instance._9Ad + "\r\n" + Sentences.instance._6Ad + "\r\n" + Sentences.instance._8Ad + "\r\n\r\n";
             }
             if (Gridvalues.instance.Driver == 9 && Gridvalues.instance.Conductor == 1)
             {

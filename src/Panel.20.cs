@@ -359,7 +359,7 @@ salutationcanvas.BeginText()
             Paragraph driverdetails = new Paragraph(drivercharacterstics)
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
-                .SetFont(bold);
+                .SetFont(bolds);
 
             doc.Add(lodarvabread);
             doc.Add(driverimg);
@@ -402,7 +402,7 @@ salutationcanvas.BeginText()
             Paragraph condkardetails = new Paragraph(condcharacterstics)
                .SetMultipliedLeading(2)
                .SetFontSize(19)
-           .SetFont(bold);
+           .SetFont(bolds);
 
             doc.Add(lodparvabheda);
             doc.Add(Conductorimg);
@@ -444,7 +444,7 @@ salutationcanvas.BeginText()
               new Paragraph(Gridvalues.instance.phsumdetails)
               .SetMultipliedLeading(2)
               .SetFontSize(19)
-              .SetFont(bold)
+              .SetFont(bolds)
                .SetTextAlignment(TextAlignment.CENTER);
 
             Paragraph pairdetails =
@@ -459,7 +459,7 @@ salutationcanvas.BeginText()
             Paragraph dummytextdetails = new Paragraph(Gridvalues.instance.dummytext)
                .SetMultipliedLeading(2)
                .SetFontSize(19)
-               .SetFont(bold).SetTextAlignment(TextAlignment.CENTER);
+               .SetFont(bolds).SetTextAlignment(TextAlignment.CENTER);
 
             Paragraph pairnumberdetails =
                 new Paragraph("rhu ds tksM+s¼111] 555] 333] 666½%")
@@ -473,7 +473,7 @@ salutationcanvas.BeginText()
             Paragraph pairdetailsdetails = new Paragraph(Gridvalues.instance.pairdetails)
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
-                .SetFont(bold).SetTextAlignment(TextAlignment.CENTER);
+                .SetFont(bolds).SetTextAlignment(TextAlignment.CENTER);
 
 
             doc.Add(Phndetails);
@@ -520,7 +520,7 @@ salutationcanvas.BeginText()
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER)
-                .SetFont(bold);
+                .SetFont(bolds);
 
             iText.Layout.Element.Image spiritualrowimg = new iText.Layout.Element.Image(ImageDataFactory.Create(File.ReadAllBytes(Application.persistentDataPath + "/ArrowSpiritual.jpg")));
             spiritualrowimg.SetHorizontalAlignment(HorizontalAlignment.CENTER);
@@ -530,7 +530,7 @@ salutationcanvas.BeginText()
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER)
-                .SetFont(bold);
+                .SetFont(bolds);
 
             iText.Layout.Element.Image materialArrowimg = new iText.Layout.Element.Image(ImageDataFactory.Create(File.ReadAllBytes(Application.persistentDataPath + "/ArrowMaterial.jpg")));
             materialArrowimg.SetHorizontalAlignment(HorizontalAlignment.CENTER);
@@ -540,7 +540,7 @@ salutationcanvas.BeginText()
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER)
-                .SetFont(bold);
+                .SetFont(bolds);
 
             iText.Layout.Element.Image thoughtArrowimg = new iText.Layout.Element.Image(ImageDataFactory.Create(File.ReadAllBytes(Application.persistentDataPath + "/ArrowThought.jpg")));
             thoughtArrowimg.SetHorizontalAlignment(HorizontalAlignment.CENTER);
@@ -551,7 +551,7 @@ salutationcanvas.BeginText()
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER)
-                .SetFont(bold);
+                .SetFont(bolds);
 
             iText.Layout.Element.Image willArrowimg = new iText.Layout.Element.Image(ImageDataFactory.Create(File.ReadAllBytes(Application.persistentDataPath + "/ArrowWill.jpg")));
             willArrowimg.SetHorizontalAlignment(HorizontalAlignment.CENTER);
@@ -561,7 +561,7 @@ salutationcanvas.BeginText()
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER)
-                .SetFont(bold);
+                .SetFont(bolds);
 
             iText.Layout.Element.Image ActionArrowimg = new iText.Layout.Element.Image(ImageDataFactory.Create(File.ReadAllBytes(Application.persistentDataPath + "/ArrowAction.jpg")));
             ActionArrowimg.SetHorizontalAlignment(HorizontalAlignment.CENTER);
@@ -571,7 +571,7 @@ salutationcanvas.BeginText()
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER)
-                .SetFont(bold);
+                .SetFont(bolds);
 
             iText.Layout.Element.Image deterimationArrowimg = new iText.Layout.Element.Image(ImageDataFactory.Create(File.ReadAllBytes(Application.persistentDataPath + "/ArrowDetermination.jpg")));
             deterimationArrowimg.SetHorizontalAlignment(HorizontalAlignment.CENTER);
@@ -581,7 +581,7 @@ salutationcanvas.BeginText()
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER)
-                .SetFont(bold);
+                .SetFont(bolds);
 
 
             iText.Layout.Element.Image emotionalArrowimg = new iText.Layout.Element.Image(ImageDataFactory.Create(File.ReadAllBytes(Application.persistentDataPath + "/ArrowEmotional.jpg")));
@@ -592,7 +592,7 @@ salutationcanvas.BeginText()
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER)
-                .SetFont(bold);
+                .SetFont(bolds);
 
 
             doc.Add(arrowTitle);
@@ -632,7 +632,7 @@ salutationcanvas.BeginText()
             shortArrowimg.ScaleToFit(300f, 300f);
 
             Paragraph shortArrow=new Paragraph(shortArrows)
-                .SetFont(bold)
+                .SetFont(bolds)
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER);
@@ -663,7 +663,7 @@ salutationcanvas.BeginText()
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER)
-                .SetFont(bold);
+                .SetFont(bolds);
             doc.Add(weaknessArrowTitle);
             doc.Add(weakreiarrowimg);
             doc.Add(weakneessArrow);
@@ -693,7 +693,7 @@ salutationcanvas.BeginText()
             new Paragraph("fxzM esa vuqiyC/k la[;k ;g n'kkZrh gS fd fdlh O;fä dks bl thoudky esa D;k lcd lh[kus gSa vkSj mfpr fo'ys'k.k ds ek/;e ls] ge mUgsa ;g le>us esa enn dj ldrs gSa fd lh[kus ds fy, D;k vko';d gS vkSj mlh ds fy, mik; çnku djrs gSa rkfd os thou dh dfBu ifjfLFkfr;ksa esa lq/kkj dj ldsaA vkids fxzM esa ykirk uacj gSa % ")
             .SetMultipliedLeading(2)
             .SetFontSize(19)
-            .SetFont(bold);
+            .SetFont(bolds);
 
             doc.Add(misnumdetails);
 
@@ -704,7 +704,7 @@ salutationcanvas.BeginText()
               new Paragraph(missingdetailsFull)
               .SetMultipliedLeading(2)
               .SetFontSize(19)
-              .SetFont(bold);
+              .SetFont(bolds);
 
             doc.Add(misdetailsFull);
         }
@@ -728,7 +728,7 @@ salutationcanvas.BeginText()
    new Paragraph(repetitionDetails)
    .SetMultipliedLeading(2)
    .SetFontSize(19)
-   .SetFont(bold);
+   .SetFont(bolds);
             doc.Add(repeatdet);
         }
         if (nameRemedytoggle.isOn)
@@ -748,7 +748,7 @@ salutationcanvas.BeginText()
                 new Paragraph(nameRemedyResult)
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
-                .SetFont(bold);
+                .SetFont(bolds);
 
             // This paragraph has no font or size set, so it uses the document defaults rather than
             // the Hindi fonts.
@@ -783,7 +783,7 @@ salutationcanvas.BeginText()
               .SetMultipliedLeading(2)
               .SetFontSize(19)
               .SetTextAlignment(TextAlignment.CENTER)
-              .SetFont(bold);
+              .SetFont(bolds);
         
             doc.Add(luckyDtitle);
             doc.Add(Compatibilityimg);
@@ -797,7 +797,7 @@ salutationcanvas.BeginText()
             Paragraph luckyCtitle = new Paragraph("HkkX;'kkyh jax").SetTextAlignment(TextAlignment.CENTER).SetFontSize(23).SetBold().SetUnderline().SetStrokeWidth(15).SetFont(normal);
 
             Paragraph LuckyColorsdetails =
-                  new Paragraph(colors) .SetMultipliedLeading(2).SetFontSize(19).SetTextAlignment(TextAlignment.CENTER).SetFont(bold);
+                  new Paragraph(colors) .SetMultipliedLeading(2).SetFontSize(19).SetTextAlignment(TextAlignment.CENTER).SetFont(bolds);
 
             doc.Add(luckyCtitle);
             doc.Add(Compatibilityimg);
@@ -819,7 +819,7 @@ salutationcanvas.BeginText()
             luckyprofessionimg.SetHorizontalAlignment(HorizontalAlignment.CENTER);
             luckyprofessionimg.ScaleToFit(200f, 200f);
             Paragraph luckyprofesionDetails =
-                  new Paragraph(luckyProfessions).SetMultipliedLeading(2).SetFontSize(19).SetTextAlignment(TextAlignment.CENTER).SetFont(bold);
+                  new Paragraph(luckyProfessions).SetMultipliedLeading(2).SetFontSize(19).SetTextAlignment(TextAlignment.CENTER).SetFont(bolds);
             doc.Add(luckyDtitle);
         doc.Add(luckyprofessionimg);
             doc.Add(luckyprofesionDetails);
@@ -832,7 +832,7 @@ salutationcanvas.BeginText()
             Paragraph avoidcolortitle = new Paragraph("cpko jax").SetTextAlignment(TextAlignment.CENTER).SetFontSize(23).SetBold().SetUnderline().SetStrokeWidth(15).SetFont(normal);
             // The trailing line break adds an empty line after the list inside the same paragraph.
             Paragraph avoidcolorsdetails =
-            new Paragraph(avoidColors+"\r\n").SetMultipliedLeading(2).SetFontSize(19).SetTextAlignment(TextAlignment.CENTER).SetFont(bold);
+            new Paragraph(avoidColors+"\r\n").SetMultipliedLeading(2).SetFontSize(19).SetTextAlignment(TextAlignment.CENTER).SetFont(bolds);
             
             doc.Add(avoiddaystitle);
             doc.Add(Compatibilityimg);
@@ -847,7 +847,7 @@ salutationcanvas.BeginText()
             Paragraph avoidprofessiontitle = new Paragraph("cpko is'ks").SetTextAlignment(TextAlignment.CENTER).SetFontSize(23).SetBold().SetUnderline().SetStrokeWidth(15).SetFont(normal);
             avoidprofessiontitle.SetUnderline();
             Paragraph avoidprofessionsdetails =
-            new Paragraph(avoidProfessions+"\r\n").SetMultipliedLeading(2).SetFontSize(19).SetTextAlignment(TextAlignment.CENTER).SetFont(bold); 
+            new Paragraph(avoidProfessions+"\r\n").SetMultipliedLeading(2).SetFontSize(19).SetTextAlignment(TextAlignment.CENTER).SetFont(bolds); 
             doc.Add(avoidprofessiontitle);
                 doc.Add(Compatibilityimg);
             doc.Add(avoidprofessionsdetails);
@@ -860,7 +860,7 @@ salutationcanvas.BeginText()
             Paragraph avoiddays = new Paragraph("cpko fnu").SetTextAlignment(TextAlignment.CENTER).SetFontSize(23).SetBold().SetUnderline().SetStrokeWidth(15).SetFont(normal);
             avoiddays.SetUnderline();
             Paragraph avoiddaysdetails =
-            new Paragraph(avoidDays+"\r\n").SetMultipliedLeading(2).SetFontSize(19).SetTextAlignment(TextAlignment.CENTER).SetFont(bold);
+            new Paragraph(avoidDays+"\r\n").SetMultipliedLeading(2).SetFontSize(19).SetTextAlignment(TextAlignment.CENTER).SetFont(bolds);
             doc.Add(avoiddays);
                 doc.Add(Compatibilityimg);
             doc.Add(avoiddaysdetails);
@@ -880,7 +880,7 @@ new Paragraph("O;fäxr lky la[;k")
                 .SetMultipliedLeading(2)
                 .SetFontSize(19)
                 .SetTextAlignment(TextAlignment.CENTER)
-               .SetFont(bold);
+               .SetFont(bolds);
             doc.Add(personalyearTitle);
             doc.Add(PYdetailsParagraph);
 
@@ -899,7 +899,7 @@ new Paragraph("O;fäxr lky la[;k")
               .SetMultipliedLeading(2)
               .SetFontSize(19)
               .SetTextAlignment(TextAlignment.CENTER)
-             .SetFont(bold);
+             .SetFont(bolds);
             doc.Add(PMdetails);
 
 
@@ -918,7 +918,7 @@ new Paragraph("O;fäxr fnu la[;k")
               .SetMultipliedLeading(2)
               .SetFontSize(19)
               .SetTextAlignment(TextAlignment.CENTER)
-              .SetFont(bold);
+              .SetFont(bolds);
             doc.Add(PDdetails);
         }
 
@@ -962,7 +962,7 @@ new Paragraph("O;fäxr fnu la[;k")
                         .SetMultipliedLeading(2)
                     .SetFontSize(16)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mn1dt);
                 }
                 else if (remedynum == 2)
@@ -984,7 +984,7 @@ new Paragraph("O;fäxr fnu la[;k")
                     .SetMultipliedLeading(2)
                     .SetFontSize(16)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mn2dt);
                 }
                 else if (remedynum == 3)
@@ -1005,7 +1005,7 @@ new Paragraph("O;fäxr fnu la[;k")
                     .SetMultipliedLeading(2)
                     .SetFontSize(16)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mn3dt);
                 }
                 else if (remedynum == 4)
@@ -1025,7 +1025,7 @@ new Paragraph("O;fäxr fnu la[;k")
                     .SetMultipliedLeading(2)
                     .SetFontSize(16)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mn4dt);
                 }
                 else if (remedynum == 5)
@@ -1046,7 +1046,7 @@ new Paragraph("O;fäxr fnu la[;k")
                     .SetMultipliedLeading(2)
                     .SetFontSize(16)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mn5dt);
                 }
                 else if (remedynum == 6)
@@ -1067,7 +1067,7 @@ new Paragraph("O;fäxr fnu la[;k")
                     .SetMultipliedLeading(2)
                     .SetFontSize(16)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mn6dt);
                 }
                 else if (remedynum == 7)
@@ -1088,7 +1088,7 @@ new Paragraph("feflax uacj 7 ds fy, yks&'kw mipkj")
                     .SetMultipliedLeading(2)
                     .SetFontSize(16)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mn7dt);
 
                 }
@@ -1109,7 +1109,7 @@ new Paragraph("feflax uacj 7 ds fy, yks&'kw mipkj")
                  .SetMultipliedLeading(2)
                  .SetFontSize(16)
                  .SetTextAlignment(TextAlignment.CENTER)
-                 .SetFont(bold);
+                 .SetFont(bolds);
                     doc.Add(mn8dt);
 
                 }
@@ -1130,7 +1130,7 @@ new Paragraph("feflax uacj 7 ds fy, yks&'kw mipkj")
                  .SetMultipliedLeading(2)
                  .SetFontSize(16)
                  .SetTextAlignment(TextAlignment.CENTER)
-                 .SetFont(bold);
+                 .SetFont(bolds);
                     doc.Add(mn9dt);
 
                 }   
@@ -1155,7 +1155,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                     Paragraph mnoclspondt = new Paragraph("feflax uacj 1 ds fy,] vius ?kj dh mÙkj fn'kk esa eaxye Lçs dk mi;ksx djsaA").SetMultipliedLeading(2)
                     .SetFontSize(19)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mnoclspondt);
                 }
                 else if (remedynum == 2)
@@ -1163,7 +1163,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                     Paragraph mnoclspondt1 = new Paragraph("feflax uacj 2 ds fy,] vius ?kj ds nf{k.k if'pe fn'kk esa eaxye Lçs dk mi;ksx djsaA").SetMultipliedLeading(2)
                     .SetFontSize(19)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mnoclspondt1);
                 }
                 else if (remedynum == 3)
@@ -1171,7 +1171,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                     Paragraph mnoclspondt1 = new Paragraph("feflax uacj 3 ds fy,] vius ?kj dh iwoZ fn'kk esa eaxye Lçs dk mi;ksx djsaA").SetMultipliedLeading(2)
                     .SetFontSize(19)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mnoclspondt1);
                 }
                 else if (remedynum == 4)
@@ -1179,7 +1179,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                     Paragraph mnoclspondt1 = new Paragraph("feflax uacj 4 ds fy,] vius ?kj ds nf{k.k iwoZ fn'kk esa eaxye Lçs dk mi;ksx djsaA").SetMultipliedLeading(2)
                     .SetFontSize(19)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mnoclspondt1);
                 }
                 else if (remedynum == 5)
@@ -1187,7 +1187,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                     Paragraph mnoclspondt1 = new Paragraph("feflax uacj 5 ds fy,] vius ?kj ds dsaæ esa eaxye Lçs dk mi;ksx djsaA").SetMultipliedLeading(2)
                     .SetFontSize(19)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mnoclspondt1);
                 }
                 else if (remedynum == 6)
@@ -1195,7 +1195,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                     Paragraph mnoclspondt1 = new Paragraph("feflax uacj 6 ds fy,] vius ?kj ds mÙkj if'pe fn'kk esa eaxye Lçs dk mi;ksx djsaA").SetMultipliedLeading(2)
                    .SetFontSize(19)
                    .SetTextAlignment(TextAlignment.CENTER)
-                   .SetFont(bold);
+                   .SetFont(bolds);
                     doc.Add(mnoclspondt1);
                 }
                 else if (remedynum == 7)
@@ -1203,7 +1203,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                     Paragraph mnoclspondt1 = new Paragraph("feflax uacj 7 ds fy,] vius ?kj dh if'pe fn'kk esa eaxye Lçs dk mi;ksx djsaA").SetMultipliedLeading(2)
                     .SetFontSize(19)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mnoclspondt1);
                 }
                 else if (remedynum == 8)
@@ -1211,7 +1211,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                     Paragraph mnoclspondt1 = new Paragraph("feflax uacj 8 ds fy,] vius ?kj ds mÙkj iwoZ fn'kk esa eaxye Lçs dk mi;ksx djsaA").SetMultipliedLeading(2)
                     .SetFontSize(19)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mnoclspondt1);
                 }
                 else if (remedynum == 9)
@@ -1219,7 +1219,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                     Paragraph mnoclspondt1 = new Paragraph("feflax uacj 9 ds fy,] vius ?kj dh nf{k.k fn'kk esa eaxye Lçs dk mi;ksx djsaA").SetMultipliedLeading(2)
                     .SetFontSize(19)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
                     doc.Add(mnoclspondt1);
                 }
             }
@@ -1242,7 +1242,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                     .SetMultipliedLeading(2)
                     .SetFontSize(19)
                     .SetTextAlignment(TextAlignment.CENTER)
-                    .SetFont(bold);
+                    .SetFont(bolds);
 
             doc.Add(vedicpowerbooster);
 
@@ -1263,7 +1263,7 @@ new Paragraph("feflax uacjks ds fy, eaxye Lçs mipkj")
                    .SetMultipliedLeading(2)
                    .SetFontSize(19)
                    .SetTextAlignment(TextAlignment.CENTER)
-                   .SetFont(bold);
+                   .SetFont(bolds);
 
             doc.Add(feng);
             // The Feng Shui page reuses the missing-number grid image that was loaded earlier.

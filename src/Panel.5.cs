@@ -55,7 +55,7 @@ public partial class Panel : MonoBehaviour
             }
             else if (presentNumbers.Contains(4) && !presentNumbers.Contains(9) && presentNumbers.Contains(2))
             {
-                intellectrualarrow = "(4, 9): Your intellectual Power is 66%";
+                intellectrualarrow = "(4, 2): Your intellectual Power is 66%";
             }
             else if (!presentNumbers.Contains(4) && !presentNumbers.Contains(9) && presentNumbers.Contains(2))
             {

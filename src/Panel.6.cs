@@ -97,7 +97,7 @@ public partial class Panel : MonoBehaviour
                 // Driver 1, Conductor 6 gives six entries.
                 luckyProfessions = luckyProfessions + "1. " + Sentences.instance._2LP + "\r\n\r\n";
                 luckyProfessions = luckyProfessions + "2. " + Sentences.instance._5LP + "\r\n\r\n";
-                luckyProfessions = luckyProfessions + "3. " + Sentences.instance._6LP + "\r\n\r\n";
+                luckyProfessions = luckyProfessions + "3. " + Sentences.instance._3LP + "\r\n\r\n";
                 luckyProfessions = luckyProfessions + "4. " + Sentences.instance._4LP + "\r\n\r\n";
                 luckyProfessions = luckyProfessions + "5. " + Sentences.instance._7LP + "\r\n\r\n";
                 // This last entry has no trailing blank line, so the finished text ends right

@@ -329,7 +329,7 @@ public partial class Panel : MonoBehaviour
             if (Gridvalues.instance.Driver == 7 && Gridvalues.instance.Conductor == 5)
             {
                 // += has the same effect as the "x = x + ..." form used in the other blocks.
-                avoidProfessions += "Congratulations, Your power of number 5 is perfect for all types of work";
+                avoidProfessions += "Congratulations, Your power of number 7 is perfect for all types of work";
             }
             if (Gridvalues.instance.Driver == 7 && Gridvalues.instance.Conductor == 6)
             {
