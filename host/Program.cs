@@ -38,10 +38,13 @@ public static class Program
         if (command.StartsWith("press "))
         {
             var go = GameObject.Find(command.Substring(6).Trim()) ?? throw new ArgumentException("no active object " + command.Substring(6));
-            var button = go.GetComponent<Button>() ?? throw new ArgumentException(go.name + " is not a button");
-            if (!button.interactable) return null;
+            var toggle = go.GetComponent<Toggle>();
+            var button = go.GetComponent<Button>();
+            if (toggle == null && button == null) throw new ArgumentException(go.name + " is not a button");
+            if (!(toggle ?? (Selectable)button).interactable) return null;
             EventSystem.current.SetSelectedGameObject(go);
-            button.onClick.Invoke();
+            if (toggle != null) toggle.isOn = !toggle.isOn;
+            else button.onClick.Invoke();
             return null;
         }
         if (command.StartsWith("key "))
