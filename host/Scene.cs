@@ -102,8 +102,8 @@ public static class Scene
         gender.allowSwitchOff = true;
         var male = Child<Toggle>("Male", gender.transform);
         var female = Child<Toggle>("Female", gender.transform);
-        male.tag = "Tog-Male";
-        female.tag = "Tog-Female";
+        male.gameObject.tag = "Tog-Male";
+        female.gameObject.tag = "Tog-Female";
         male.group = gender;
         female.group = gender;
         var submit = Btn("Submit", m);
@@ -202,14 +202,14 @@ public static class Scene
         entryName.gameObject.AddComponent<Button>().onClick.AddListener(recordsSubmit.SetTextFromRecords);
         Child<Text>("EntryDate", entry.transform);
         Child<Text>("EntryGender", entry.transform);
-        Btn("0", entry.transform, records.DeleteEntry).tag = "DeleteEntry";
+        Btn("0", entry.transform, records.DeleteEntry).gameObject.tag = "DeleteEntry";
         Obj("EntryPhone", entry.transform);
         records.entryPrefab = entry;
         Comp<AutoComplete.AutoComplete>(Obj("AutoComplete"));
 
         var capture = Comp<CaptureGridshots>(Obj("CaptureGridshots", m));
         capture.rectT = panel.rectT;
-        capture.covers = Enumerable.Range(1, 9).Select(i => Obj("Cover" + i, grid.transform, false)).ToList();
+        capture.covers = Enumerable.Range(0, 10).Select(i => Obj("Cover" + i, grid.transform, false)).ToList(); // indexed by digit
 
         var pageSelection = Comp<PageSelection>(saveCanvas.gameObject);
         pageSelection.PdfCovers = pdfCovers;
@@ -358,10 +358,10 @@ public static class Scene
             if (themed.GetComponent<Image>() == null) themed.AddComponent<Image>();
             f.SetValue(themes, themed);
         }
-        translations.UIElements = new List<Text> { panel.nameResult, gv.NameValue, panel.Drivercharacterstics = Child<Text>("Drivercharacterstics", pages[2].transform) };
-        panel.nameResult.tag = "Main";
-        gv.NameValue.tag = "Result-1";
-        panel.Drivercharacterstics.tag = "Reports";
+        translations.UIElements = new List<Text> { panel.nameResult, gv.NameValue, (panel.Drivercharacterstics = Child<Text>("Drivercharacterstics", pages[2].transform)) };
+        panel.nameResult.gameObject.tag = "Main";
+        gv.NameValue.gameObject.tag = "Result-1";
+        panel.Drivercharacterstics.gameObject.tag = "Reports";
         foreach (var c in byType.Values.ToList()) Fill(c);
     }
 
@@ -382,7 +382,7 @@ public static class Scene
             if (v is UnityEngine.Object o && o != null) continue;
             if (v != null && !(v is UnityEngine.Object)) continue;
             if (t == typeof(GameObject)) f.SetValue(c, Obj(f.Name, c.transform));
-            else if (t == typeof(Font)) f.SetValue(c, new Font(f.Name));
+            else if (t == typeof(Font)) f.SetValue(c, new Font { name = f.Name });
             else if (typeof(MonoBehaviour).IsAssignableFrom(t) && byType.ContainsKey(t)) f.SetValue(c, byType[t]);
             else if (t == typeof(Transform) || t == typeof(RectTransform)) f.SetValue(c, Obj(f.Name, c.transform).transform);
             else if (typeof(Component).IsAssignableFrom(t) && !t.IsAbstract) f.SetValue(c, Child(t, f.Name, c.transform));
