@@ -362,6 +362,10 @@ public static class Scene
         panel.nameResult.gameObject.tag = "Main";
         gv.NameValue.gameObject.tag = "Result-1";
         panel.Drivercharacterstics.gameObject.tag = "Reports";
+        themes.UI1 = startUI.Take(3).Select(o => o.AddComponent<Text>()).ToArray(); // the theme's text groups
+        themes.result1label = resultUI.Take(3).Select(o => o.AddComponent<Text>()).ToArray();
+        themes.result1values = new[] { gv.NameValue, gv.DriverValue, gv.ConductorValue };
+        themes.details = new[] { panel.Drivercharacterstics };
         foreach (var c in byType.Values.ToList()) Fill(c);
     }
 
