@@ -186,6 +186,7 @@ public static class Scene
         Child<Text>("Number", am.AMEntryPrefab.transform);
         Child<Text>("Address", am.AMEntryPrefab.transform);
         Btn("DeleteMaster", am.AMEntryPrefab.transform, am.DeleteMaster);
+        Btn("PrintPdf", m, am.Printpdf);
         log.gameObject.AddComponent<destroy>();
 
         var recordsObj = Obj("Records");
@@ -205,6 +206,9 @@ public static class Scene
         Btn("0", entry.transform, records.DeleteEntry).gameObject.tag = "DeleteEntry";
         Obj("EntryPhone", entry.transform);
         records.entryPrefab = entry;
+        Btn("SaveRecords", m, records.SaveRecords);
+        Btn("OpenRecords", m, records.OpenCloseRecords);
+        Btn("CloseRecords", recordsObj.transform, records.OpenCloseRecords);
         Comp<AutoComplete.AutoComplete>(Obj("AutoComplete"));
 
         var capture = Comp<CaptureGridshots>(Obj("CaptureGridshots", m));
@@ -312,6 +316,8 @@ public static class Scene
         am.masteraddress = Field("MasterAddress", astroObj.transform);
         Comp<AstroTab>(astroObj).fields = new List<Selectable> { am.mastername, am.masternum, am.masteraddress,
             Btn("AddMaster", astroObj.transform, am.AddAstroMaster), Btn("CloseMasters", astroObj.transform, am.AstroMasterOpenClose) };
+        Btn("ViewMasters", astroObj.transform, am.viewAstroMasters);
+        Btn("MastersBack", astroObj.transform, am.Goback);
         licensing.theName = Field("RegName", registration.transform);
         licensing.theNumber = Field("RegNumber", registration.transform);
         licensing.theAddress = Field("RegAddress", registration.transform);

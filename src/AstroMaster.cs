@@ -192,7 +192,7 @@ public class AstroMaster : MonoBehaviour
             else if (!File.Exists(path))
             {
                 File.WriteAllText(path, mastername.text.ToUpper() + "*" + masternum.text + "*" + masteraddress.text.ToUpper() + ";");
-
+                detailssaved.GetComponent<Text>().text = "Master Details Saved...";
             }
             AddNewMaster(mastername.text.ToUpper(), masternum.text, masteraddress.text.ToUpper());
             // AddNewMaster has already rebuilt the dropdown with "+ Add New" last, so Count - 2 is
