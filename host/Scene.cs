@@ -83,9 +83,9 @@ public static class Scene
 
         // ---- canvases the scene shares ----
         var main = CanvasObj("MainCanvas", true);
-        var registration = CanvasObj("RegistrationCanvas", false);
-        var keyMissing = CanvasObj("KeyMissing", false);
-        var licenseExpired = CanvasObj("LicenseExpired", false);
+        var registration = CanvasObj("RegistrationCanvas", true); // the licence shows and hides these three by their objects
+        var keyMissing = CanvasObj("KeyMissing", true);
+        var licenseExpired = CanvasObj("LicenseExpired", true);
         var details = CanvasObj("DetailsCanvas", false);
         var video = CanvasObj("VideoCanvas", false);
         var saveCanvas = CanvasObj("SaveCanvas", false);
@@ -302,6 +302,7 @@ public static class Scene
         Comp<scrollKey>(pages[0].gameObject);
 
         // ---- keyboard focus ----
+        Components["EventSystem"] = UnityEngine.EventSystems.EventSystem.current; // `show EventSystem.currentSelectedGameObject.name`
         var tab = Comp<TabManager>(main.gameObject);
         tab.fields = new List<Selectable> { name1, date, month, year, phone, male, female, submit };
         mm.tabManager = mmg.tabManager = am.tab1script = tab;
