@@ -106,13 +106,13 @@ public static class Scene
         female.gameObject.tag = "Tog-Female";
         male.group = gender;
         female.group = gender;
-        var submit = Btn("Submit", m);
         var tools = Menu("Tools", m, "Tools", "Name Calculator", "Mobile Number Calculator", "Match Maker", "Page Selection");
         var languages = Menu("Languages", m, "English", "Hindi");
         var resultMenu = Menu("ResultMenu", m, Enumerable.Range(0, 22).Select(i => "Page " + i).ToArray());
         var themesMenu = Menu("Themes", m, Enumerable.Range(0, 8).Select(i => "Theme " + i).ToArray());
         var grid = Obj("Grid", m, false);
         var startUI = Enumerable.Range(1, 23).Select(i => Obj("StartUI" + i, m)).ToList();
+        var submit = Btn("Submit", startUI[0].transform); // the form's objects are hidden while the results show
         var resultUI = Enumerable.Range(1, 13).Select(i => Obj("Result1UI" + i, m, false)).ToList();
         var nameCalc = Obj("NameCalculator", m, false);
         var pages = Enumerable.Range(1, 21).Select(i => Obj("Page" + i, details.transform, false)).ToList();
@@ -142,8 +142,12 @@ public static class Scene
         panel.rectT = Obj("GridRect", m).GetComponent<RectTransform>();
         panel.rectT.sizeDelta = new Vector2(300, 300);
         for (int i = 1; i <= 21; i++) Set(panel, "Page" + i, pages[i - 1].GetComponent<RectTransform>());
-        panel.ExpertAdvice = Obj("ExpertAdvice", m, false);
+        panel.ExpertAdvice = Obj("ExpertAdvice", pages[20].transform, false);
         panel.expertadvise = Field("ExpertAdviceInput", panel.ExpertAdvice.transform);
+        panel.ExpertAdviceText = Child<Text>("ExpertAdviceText", pages[20].transform);
+        panel.AddExpertAdvice = Btn("AddExpertAdvice", pages[20].transform, panel.OpenCloseExpertAdvice);
+        panel.EditExpertAdvice = Btn("EditExpertAdvice", pages[20].transform, panel.OpenCloseExpertAdvice);
+        Btn("SaveExpertAdvice", panel.ExpertAdvice.transform, panel.ExpertsAdvice);
         var pnc = Comp<PhNumCompatibility>(Obj("PhNumCompatibility"));
         pnc.gameObject.AddComponent<Canvas>().enabled = false;
         pnc.mainCanvas = main;
@@ -275,7 +279,7 @@ public static class Scene
             panel.NameRemedy, panel.Avoid_Colors, panel.Avoid_Professions, panel.PY_PM_PD, panel.VedicBoosters, panel.Driver,
             panel.Conductor, panel.fengShui, panel.Avoid_Days, panel.details })
             submit.onClick.AddListener(step);
-        Btn("Back", m, ret.returntomain, gridRep.Clear);
+        Btn("Back", resultUI[0].transform, ret.returntomain, gridRep.Clear);
 
         var loshu = Comp<LoshuIndex>(Obj("LoshuIndex", grid.transform));
         loshu.mainCanvas = main;

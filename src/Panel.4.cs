@@ -31,7 +31,7 @@ public partial class Panel:MonoBehaviour
 			switch (GridRep.instance.ones)
 			{
 				case 1:
-					repetitionDetails+="(One time One):\r\n" +
+					repetitionDetails+="1(One time One):\r\n" +
                              "People with just single '1' in their chart find it hard to express their innermost feelings. You may be good communicators in other ways but find it hard to explain your inner voice. You often find it hard to see the other person's point of view as well.\r\n\r\n";
 					break;
 				case 2:

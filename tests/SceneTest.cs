@@ -40,7 +40,8 @@ public abstract class SceneTest : IDisposable
     protected string BehindLicence()
     {
         var folder = Directory.CreateDirectory(Path.Combine(Home, "key")).FullName;
-        Run("Records.RecordsPath = " + folder, "AstroMaster.path = " + folder + "/master.txt");
+        Run("LicensingManager.enabled = false", "LicensingManager.mainCanvas.gameObject.SetActive(true)",
+            "LicensingManager.keyMissing.gameObject.SetActive(false)", "Records.RecordsPath = " + folder, "AstroMaster.path = " + folder + "/master.txt");
         return folder;
     }
 
