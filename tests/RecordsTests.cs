@@ -103,6 +103,7 @@ public class RecordsTests : SceneTest
         var folder = KeyFolder();
         Reading("Zara", "14", "7", "1990", "9876543210", "Female");
         Save("Zara", "14", "7", "1990", "9876543210");
+        Run("press Back");
         Reading("Alex", "3", "11", "1985", "9123456780", "Male");
         Save("Alex", "3", "11", "1985", "9123456780");
         Save("Mira", "1", "2", "2000", "9000000001");
