@@ -215,6 +215,7 @@ public static class Scene
         pageSelection.PdfCovers = pdfCovers;
         pageSelection.parent = Obj("CoverTiles", pdfCovers.transform).transform;
         pageSelection.imagePrefab = Child<Image>("CoverTile", prefabs);
+        pageSelection.imagePrefab.gameObject.tag = "CoverImage";
         Child<Toggle>("Toggle", pageSelection.imagePrefab.transform);
         foreach (var f in typeof(Panel).GetFields().Where(f => f.FieldType == typeof(Toggle)))
         {

@@ -40,6 +40,8 @@ public abstract class SceneTest : IDisposable
     protected string BehindLicence()
     {
         var folder = Directory.CreateDirectory(Path.Combine(Home, "key")).FullName;
+        Run("LicensingManager.enabled = false", "LicensingManager.mainCanvas.gameObject.SetActive(true)",
+            "LicensingManager.keyMissing.gameObject.SetActive(false)");
         Run("Records.RecordsPath = " + folder, "AstroMaster.path = " + folder + "/master.txt");
         return folder;
     }

@@ -61,7 +61,13 @@ namespace UnityEngine
             if (was != activeInHierarchy && Player.Running) Player.ActiveChanged(this, value);
         }
 
-        public static GameObject Find(string name) => Player.objects.Find(g => !g.destroyed && g.name == name && g.activeInHierarchy);
+        // A name with '/' is a path: its last part names the object, the parts before name its parents.
+        public static GameObject Find(string name) => Player.objects.Find(g => !g.destroyed && g.activeInHierarchy && Named(g, name));
+        static bool Named(GameObject g, string path)
+        {
+            int k = path.LastIndexOf('/');
+            return g.name == path.Substring(k + 1) && (k < 0 || g.transform.parentT != null && Named(g.transform.parentT.gameObject, path.Substring(0, k)));
+        }
         public static GameObject FindGameObjectWithTag(string tag) => Player.objects.Find(g => !g.destroyed && g.tag == tag && g.activeInHierarchy);
         public static GameObject[] FindGameObjectsWithTag(string tag) => Player.objects.FindAll(g => !g.destroyed && g.tag == tag && g.activeInHierarchy).ToArray();
     }
