@@ -4,9 +4,11 @@
 // iText's code.
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf;
+using SkiaSharp;
 
 namespace iText.IO.Font
 {
@@ -63,7 +65,18 @@ namespace iText.Kernel.Font
             return f;
         }
 
-        internal static double Measure(string text, XFont font) => text.Length == 0 ? 0 : measure.MeasureString(text, font).Width;
+        // PDFsharp leaves the .notdef glyph out of the widths it writes, so a reader draws a character
+        // the font lacks 1 em wide, wider than PDFsharp measures it: such characters count 1 em here.
+        internal static double Measure(string text, XFont font)
+        {
+            if (text.Length == 0) return 0;
+            var file = font.FontFamily.Name;
+            if (!faces.TryGetValue(file, out var face)) faces[file] = face = new SKFont(SKTypeface.FromFile(file));
+            var glyphs = face.GetGlyphs(text);
+            var kept = glyphs.Length == text.Length ? string.Concat(text.Where((c, i) => glyphs[i] != 0)) : text;
+            return (kept.Length == 0 ? 0 : measure.MeasureString(kept, font).Width) + (text.Length - kept.Length) * font.Size;
+        }
+        static readonly Dictionary<string, SKFont> faces = new Dictionary<string, SKFont>();
 
         // Bold is simulated on whatever face is asked for, as iText does.
         sealed class FileFonts : IFontResolver
