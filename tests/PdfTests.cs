@@ -78,7 +78,7 @@ public class PdfTests : SceneTest
         Run("Panel.SharePdf()"); // now it shares that file, asking nothing
         Assert.Equal(Path.Combine(Home, "en.pdf"), Show("Panel.path"));
 
-        Run("Translations.langSelect = 1", "press Submit");
+        Run("Translations.langSelect = 1", "press Back", "press Submit");
         Answer(Path.Combine(Home, "hi.pdf"));
         Run("Panel.EnglishPdf()");
         var hindi = Pages(Path.Combine(Home, "hi.pdf"));
