@@ -144,22 +144,28 @@ public static class Scene
         for (int i = 1; i <= 21; i++) Set(panel, "Page" + i, pages[i - 1].GetComponent<RectTransform>());
         panel.ExpertAdvice = Obj("ExpertAdvice", m, false);
         panel.expertadvise = Field("ExpertAdviceInput", panel.ExpertAdvice.transform);
-        var pnc = Comp<PhNumCompatibility>(Obj("PhNumCompatibility"));
-        pnc.gameObject.AddComponent<Canvas>().enabled = false;
+        var pnc = Comp<PhNumCompatibility>(CanvasObj("Phnum1", false).gameObject); // its own Canvas is the input page
         pnc.mainCanvas = main;
-        pnc.Phnum1 = CanvasObj("Phnum1", true, pnc.transform);
-        pnc.Phnum2 = CanvasObj("Phnum2", false, pnc.transform);
+        pnc.Phnum1 = pnc.GetComponent<Canvas>();
+        pnc.Phnum2 = CanvasObj("Phnum2", false);
         Child<Text>("Title", pnc.transform);
-        var pncNumber = Field("PhnumInput", pnc.transform);
-        Btn("PhnumSubmit", pnc.transform, pnc.PhNumSum, pnc.PhNumNegative, pnc.PhNumSumDetails, pnc.Submit);
-        var mmObj = Obj("MatchMaker");
-        var mmCanvas = mmObj.AddComponent<Canvas>();
-        mmCanvas.enabled = false;
+        Btn("PhnumClose", pnc.transform, pnc.openClosePhNumCompatibility);
+        Child<Text>("Hint", pnc.transform);
+        var pncNumber = Field("PhnumInput", pnc.transform); // child 3
+        Components["PhnumInput"] = pncNumber; // the host types the number here
+        Btn("PhnumSubmit", pnc.transform, pnc.PhNumSum, pnc.PhNumNegative, pnc.PhNumSumDetails, pnc.Submit); // child 4
+        Btn("PhnumBack", pnc.Phnum2.transform, pnc.backToInputs);
+        Btn("PhnumHome", pnc.Phnum2.transform, pnc.openClosePhnumResults);
+        Btn("PhnumPdf", pnc.Phnum2.transform, pnc.EnglishPdf);
+        Btn("PhnumShare", pnc.Phnum2.transform, pnc.SharePdf);
+        // MatchMaking's own Canvas is the input page, MatckMakerGrids' the results page
+        var mmCanvas = CanvasObj("MatchMakingInput", false);
+        var mmObj = mmCanvas.gameObject;
         var mm = Comp<MatchMaking>(mmObj);
-        var mmg = Comp<MatckMakerGrids>(mmObj);
+        var mmg = Comp<MatckMakerGrids>(CanvasObj("MatchMakingResults", false).gameObject);
         mm.mainCanvas = mmg.mainCanvas = main;
-        mm.matchmakingInput = mmg.matchmakingInput = CanvasObj("MatchMakingInput", true, mmObj.transform);
-        mm.matchmakingResults = mmg.matchmakingResults = CanvasObj("MatchMakingResults", false, mmObj.transform);
+        mm.matchmakingInput = mmg.matchmakingInput = mmCanvas;
+        mm.matchmakingResults = mmg.matchmakingResults = mmg.GetComponent<Canvas>();
         var mmIn = mm.matchmakingInput.transform;
         mm._name1 = Field("Name1", mmIn); mm.date1 = Field("Date1", mmIn); mm.month1 = Field("Month1", mmIn); mm.year1 = Field("Year1", mmIn);
         mm.gender1 = Child<ToggleGroup>("Gender1", mmIn);
@@ -168,11 +174,20 @@ public static class Scene
         mm.gender2 = Child<ToggleGroup>("Gender2", mmIn);
         Toggles(mm.gender2, "Male2", "Female2");
         mm.submit = Btn("MatchSubmit", mmIn, mm.Submit).gameObject;
+        Btn("MatchClose", mmIn, mm.OpenClose);
+        var mmOut = mmg.transform;
+        Btn("MatchBack", mmOut, mmg.backtoInputs);
+        Btn("MatchHome", mmOut, mmg.OpenClose);
+        Btn("MatchPdf", mmOut, mmg.EnglishPdf);
+        Btn("MatchShare", mmOut, mmg.SharePdf);
+        // person 1's toggles share their names with the main form's: the host reaches them by these
+        Components["MatchMale"] = mm.gender1.transform.GetChild(0).GetComponent<Toggle>();
+        Components["MatchFemale"] = mm.gender1.transform.GetChild(1).GetComponent<Toggle>();
         mmg.mainCanvas = main;
-        mmg.KUAReps1 = Enumerable.Range(1, 9).Select(i => Obj("KUA1_" + i, mmg.matchmakingResults.transform, false)).ToList();
-        mmg.KUAReps2 = Enumerable.Range(1, 9).Select(i => Obj("KUA2_" + i, mmg.matchmakingResults.transform, false)).ToList();
-        mmg.rectT = Obj("GridRect1", mmg.matchmakingResults.transform).GetComponent<RectTransform>();
-        mmg.rectT2 = Obj("GridRect2", mmg.matchmakingResults.transform).GetComponent<RectTransform>();
+        mmg.KUAReps1 = Enumerable.Range(1, 9).Select(i => Obj("KUA1_" + i, mmOut, false)).ToList();
+        mmg.KUAReps2 = Enumerable.Range(1, 9).Select(i => Obj("KUA2_" + i, mmOut, false)).ToList();
+        mmg.rectT = Obj("GridRect1", mmOut).GetComponent<RectTransform>();
+        mmg.rectT2 = Obj("GridRect2", mmOut).GetComponent<RectTransform>();
 
         var astroObj = Obj("AstroMaster");
         var astroCanvas = astroObj.AddComponent<Canvas>();
