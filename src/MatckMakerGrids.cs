@@ -1147,7 +1147,7 @@ public class MatckMakerGrids : MonoBehaviour
         // Sharing waits for the end of the frame before handing the file to the share sheet.
         yield return new WaitForEndOfFrame();
         new NativeShare().AddFile(path)
-           .SetSubject("" + Gridvalues.instance.name_string.ToUpper() + ".pdf").SetText("" + Gridvalues.instance.name_string.ToUpper() + "").Share();
+           .SetSubject("" + MatchMaking.instance.name1_string.ToUpper() + ".pdf").SetText("" + MatchMaking.instance.name1_string.ToUpper() + "").Share();
     }
 
 
