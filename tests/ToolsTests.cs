@@ -128,7 +128,7 @@ public class ToolsTests : SceneTest
     public void CompatibilityTableScoresDriverConductorAndKua()
     {
         var mm = MatchMaking.instance;
-        var misses = new[] { "8", "4689", "6", "2489", "", "39", "", "1249", "248" };
+        var misses = new[] { "8", "4689", "6", "2489", "", "39", "", "12489", "248" };
         for (int a = 1; a <= 9; a++)
             for (int b = 1; b <= 9; b++)
             {
@@ -138,7 +138,7 @@ public class ToolsTests : SceneTest
                 bool hit = !misses[a - 1].Contains(b.ToString());
                 Assert.Equal((hit ? 20 : 0, hit ? 20 : 0, hit ? 10 : 0), (mm.drivercomp, mm.conductercomp, mm.kuacomp));
             }
-        Assert.Equal(("0%", "0%", "0%"), (mm.DriverCompatibility.text, mm.ConductorCompatibility.text, mm.KuaCompatibility.text));
+        Assert.Equal(("20%", "20%", "10%"), (mm.DriverCompatibility.text, mm.ConductorCompatibility.text, mm.KuaCompatibility.text));
     }
 
     [Fact]
