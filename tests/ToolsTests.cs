@@ -85,8 +85,8 @@ public class ToolsTests : SceneTest
         Assert.Contains("file: " + pdf + "\n  subject: RAVI KUMAR.pdf", output.ToString());
         Run("press MatchBack");
         Assert.Equal(("enabled", "disabled", "null"), (Show("MatchMaking.matchmakingInput"), Show("MatchMaking.matchmakingResults"), Show("MatckMakerGrids.path")));
-        Run("press MatchClose");
-        Assert.Equal(("0 Tools", "enabled", "disabled"), (Show("ToolsMenu.toolsselect"), Show("MatchMaking.mainCanvas"), Show("MatchMaking.matchmakingInput")));
+        Run("press MatchSubmit", "press MatchHome");
+        Assert.Equal(("0 Tools", "enabled", "disabled"), (Show("ToolsMenu.toolsselect"), Show("MatchMaking.mainCanvas"), Show("MatchMaking.matchmakingResults")));
     }
 
     [Fact]
@@ -119,7 +119,7 @@ public class ToolsTests : SceneTest
         Assert.EndsWith("Congratulations, you have the best mobile number sum result", Phone("1100000003"));
         Assert.EndsWith("try making it to 5(Best)", Phone("3300000000"));
         var one = Phone("9100000009"); // 19 -> 10 -> 1
-        Assert.True(one.StartsWith("1|") && one.EndsWith("try making it to 5(Best) or 6(Good)"));
+        Assert.True(one.StartsWith("1|") && one.EndsWith("try making it to 5(Best) or 6(Good)"), one);
         Assert.StartsWith("6|4\r\n|", Phone("4100000001"));
         Assert.Contains("|You have no triplets", Phone("1101101100")); // 11 0 11 0 11: no three in a row
     }
