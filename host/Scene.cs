@@ -83,9 +83,9 @@ public static class Scene
 
         // ---- canvases the scene shares ----
         var main = CanvasObj("MainCanvas", true);
-        var registration = CanvasObj("RegistrationCanvas", false);
-        var keyMissing = CanvasObj("KeyMissing", false);
-        var licenseExpired = CanvasObj("LicenseExpired", false);
+        var registration = CanvasObj("RegistrationCanvas", true); // the licence shows and hides these three by their objects
+        var keyMissing = CanvasObj("KeyMissing", true);
+        var licenseExpired = CanvasObj("LicenseExpired", true);
         var details = CanvasObj("DetailsCanvas", false);
         var video = CanvasObj("VideoCanvas", false);
         var saveCanvas = CanvasObj("SaveCanvas", false);
@@ -106,13 +106,13 @@ public static class Scene
         female.gameObject.tag = "Tog-Female";
         male.group = gender;
         female.group = gender;
-        var submit = Btn("Submit", m);
         var tools = Menu("Tools", m, "Tools", "Name Calculator", "Mobile Number Calculator", "Match Maker", "Page Selection");
         var languages = Menu("Languages", m, "English", "Hindi");
         var resultMenu = Menu("ResultMenu", m, Enumerable.Range(0, 22).Select(i => "Page " + i).ToArray());
         var themesMenu = Menu("Themes", m, Enumerable.Range(0, 8).Select(i => "Theme " + i).ToArray());
         var grid = Obj("Grid", m, false);
         var startUI = Enumerable.Range(1, 23).Select(i => Obj("StartUI" + i, m)).ToList();
+        var submit = Btn("Submit", startUI[0].transform); // the form's objects are hidden while the results show
         var resultUI = Enumerable.Range(1, 13).Select(i => Obj("Result1UI" + i, m, false)).ToList();
         var nameCalc = Obj("NameCalculator", m, false);
         var pages = Enumerable.Range(1, 21).Select(i => Obj("Page" + i, details.transform, false)).ToList();
@@ -142,8 +142,12 @@ public static class Scene
         panel.rectT = Obj("GridRect", m).GetComponent<RectTransform>();
         panel.rectT.sizeDelta = new Vector2(300, 300);
         for (int i = 1; i <= 21; i++) Set(panel, "Page" + i, pages[i - 1].GetComponent<RectTransform>());
-        panel.ExpertAdvice = Obj("ExpertAdvice", m, false);
+        panel.ExpertAdvice = Obj("ExpertAdvice", pages[20].transform, false);
         panel.expertadvise = Field("ExpertAdviceInput", panel.ExpertAdvice.transform);
+        panel.ExpertAdviceText = Child<Text>("ExpertAdviceText", pages[20].transform);
+        panel.AddExpertAdvice = Btn("AddExpertAdvice", pages[20].transform, panel.OpenCloseExpertAdvice);
+        panel.EditExpertAdvice = Btn("EditExpertAdvice", pages[20].transform, panel.OpenCloseExpertAdvice);
+        Btn("SaveExpertAdvice", panel.ExpertAdvice.transform, panel.ExpertsAdvice);
         var pnc = Comp<PhNumCompatibility>(CanvasObj("Phnum1", false).gameObject); // its own Canvas is the input page
         pnc.mainCanvas = main;
         pnc.Phnum1 = pnc.GetComponent<Canvas>();
@@ -294,7 +298,7 @@ public static class Scene
             panel.NameRemedy, panel.Avoid_Colors, panel.Avoid_Professions, panel.PY_PM_PD, panel.VedicBoosters, panel.Driver,
             panel.Conductor, panel.fengShui, panel.Avoid_Days, panel.details })
             submit.onClick.AddListener(step);
-        Btn("Back", m, ret.returntomain, gridRep.Clear);
+        Btn("Back", resultUI[0].transform, ret.returntomain, gridRep.Clear);
 
         var loshu = Comp<LoshuIndex>(Obj("LoshuIndex", grid.transform));
         loshu.mainCanvas = main;
@@ -321,6 +325,7 @@ public static class Scene
         Comp<scrollKey>(pages[0].gameObject);
 
         // ---- keyboard focus ----
+        Components["EventSystem"] = UnityEngine.EventSystems.EventSystem.current; // `show EventSystem.currentSelectedGameObject.name`
         var tab = Comp<TabManager>(main.gameObject);
         tab.fields = new List<Selectable> { name1, date, month, year, phone, male, female, submit };
         mm.tabManager = mmg.tabManager = am.tab1script = tab;
