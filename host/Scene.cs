@@ -184,9 +184,6 @@ public static class Scene
         Btn("MatchHome", mmOut, mmg.OpenClose);
         Btn("MatchPdf", mmOut, mmg.EnglishPdf);
         Btn("MatchShare", mmOut, mmg.SharePdf);
-        // person 1's toggles share their names with the main form's: the host reaches them by these
-        Components["MatchMale"] = mm.gender1.transform.GetChild(0).GetComponent<Toggle>();
-        Components["MatchFemale"] = mm.gender1.transform.GetChild(1).GetComponent<Toggle>();
         mmg.mainCanvas = main;
         mmg.KUAReps1 = Enumerable.Range(1, 9).Select(i => Obj("KUA1_" + i, mmOut, false)).ToList();
         mmg.KUAReps2 = Enumerable.Range(1, 9).Select(i => Obj("KUA2_" + i, mmOut, false)).ToList();

@@ -63,7 +63,7 @@ public class ToolsTests : SceneTest
         Run("ToolsMenu.toolsselect = 3", "MatchMaking._name1 = Ravi Kumar", "MatchMaking.date1 = 14", "MatchMaking.month1 = 7", "MatchMaking.year1 = 1990",
             "MatchMaking._name2 = Priya Sharma", "MatchMaking.date2 = 23", "MatchMaking.month2 = 11", "MatchMaking.year2 = 1992", "press Female2");
         Assert.False(MatchSubmitEnabled); // person 1 has no gender yet
-        Run("MatchMale.isOn = true", "MatchMaking.date2 = 32");
+        Run("press Gender1/Male", "MatchMaking.date2 = 32");
         Assert.False(MatchSubmitEnabled);
         Run("MatchMaking.date2 = 23", "press MatchSubmit");
         Assert.Equal(("disabled", "enabled"), (Show("MatchMaking.matchmakingInput"), Show("MatchMaking.matchmakingResults")));
