@@ -927,9 +927,6 @@ public partial class Panel : MonoBehaviour
 		if (loshuremediestoggle.isOn)
 		{
 			int no = 0;
-			// missingdetailsFull is cleared here. The missing-numbers section above has already
-			// rendered it, so that section must stay ahead of this block.
-			missingdetailsFull = null;
 
 			// Each missing number n from 1 to 9 maps to LoshuRemedyResults[n - 1] and to the
 			// picture Missing<n>.jpg in StreamingAssets. Any other value adds nothing, and a

@@ -698,8 +698,6 @@ salutationcanvas.BeginText()
             doc.Add(misnumdetails);
 
 
-            // This reads missingdetailsFull before the remedies block sets it to null further
-            // down, so the order of these two sections matters.
             Paragraph misdetailsFull =
               new Paragraph(missingdetailsFull)
               .SetMultipliedLeading(2)
@@ -930,9 +928,6 @@ new Paragraph("O;fäxr fnu la[;k")
         if (loshuremediestoggle.isOn)
         {
             int remedynum = 0;
-            // This clears missingdetailsFull after the missing-number section has already rendered
-            // it, so that section must stay earlier in the method.
-            missingdetailsFull = null;
             for (int i = 0; i < missingnumbers.Count; i++)
             {
                 remedynum = missingnumbers[i];

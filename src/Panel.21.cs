@@ -510,11 +510,7 @@ public partial class Panel : MonoBehaviour
         }
         if (loshuremediestoggle.isOn)
         {
-            // This block clears missingdetailsFull, so it must stay after the missing-numbers
-            // page, which prints that field. Moving this section earlier would print an empty
-            // missing-numbers body.
             int missingNumber = 0;
-            missingdetailsFull = null;
             // Each entry from 1 to 9 adds its own page, using Missing{n}.jpg from StreamingAssets
             // and LoshuRemedyResults[n - 1]. Any other value adds nothing, and a repeated digit
             // adds its page again. LoshuRemedyResults must therefore hold at least nine entries.

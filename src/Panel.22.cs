@@ -774,10 +774,6 @@ public partial class Panel : MonoBehaviour
         if (loshuremediestoggle.isOn)
         {
             int intval = 0;
-            // missingdetailsFull is cleared here, after the missing-numbers page has already used
-            // it. Any report built later in this object sees null until something sets the field
-            // again.
-            missingdetailsFull = null;
 
             // Example: for missingnumbers = [3, 7], this pass adds two pages, one using
             // LoshuRemedyResults[2] with Missing3.jpg and one using LoshuRemedyResults[6] with

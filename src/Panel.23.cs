@@ -720,12 +720,9 @@ TextAlignment.CENTER).SetFont(regularFont);
 
         }
 
-        // Clearing missingdetailsFull here affects only later readers of that field. The
-        // missing-number section above has already used it.
         if (loshuremediestoggle.isOn)
         {
             int temp = 0;
-            missingdetailsFull = null;
 
             // Each entry in missingnumbers adds a remedy page. Values 1 to 9 map to
             // LoshuRemedyResults[value - 1]; any other value is skipped without output. A repeated

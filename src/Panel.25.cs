@@ -581,8 +581,6 @@ public partial class Panel : MonoBehaviour
                     document.Add(missingimg);
                     Paragraph m2 = new Paragraph("The missing Number in the Grid signifies what lessons a person has to learn in this lifetime and through proper analysis, we can help them in understanding what is required to learn and provide remedies for the same so that they can improve the difficult situations of life." +
                         "The Numbers missing in your Grid are: ").SetMultipliedLeading(2).SetFontSize(14);
-                    // missingdetailsFull is read here, before the Lo-shu block below clears it.
-                    // Reordering these sections would change what this page shows.
                     Paragraph m3 = new Paragraph(missingdetailsFull).SetMultipliedLeading(2).SetFontSize(14);
 
                     document.Add(m2);
@@ -828,9 +826,6 @@ public partial class Panel : MonoBehaviour
                 {
 
                     int singlenum = 0;
-                    // Cleared after the Missing section has already used it, so this affects only
-                    // later readers of the field.
-                    missingdetailsFull = null;
                     
                     // One page per entry in missingnumbers, in list order. Values outside 1–9 add
                     // nothing. A repeated value produces its page twice. An empty list adds no

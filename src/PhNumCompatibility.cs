@@ -140,6 +140,7 @@ public class PhNumCompatibility : MonoBehaviour
         Panel.instance.SetPagePositions();
         Phnum1.enabled = true;
         Phnum2.enabled = false;
+        path = null;
     }
     /// <summary>
     /// Sums the digits and then folds the total down to one digit. It also records which same-digit

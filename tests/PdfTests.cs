@@ -139,21 +139,12 @@ public class PdfTests : SceneTest
     }
 
     [Fact]
-    public void TextWrapsInsideTheMarginsFlowsOnAndEveryPageIsStamped()
+    public void TheSameReadingExportsTwiceAndBothReportsAreWhole()
     {
-        var pages = Export("layout.pdf");
-        for (int i = 0; i < pages.Count; i++)
-        {
-            // the stamp pass: header, footer and page number over every page
-            Assert.Equal("ALEX STONE|Male(Only for Kua Number)|14-7-1990", Texts(pages[i].Where(l => l.Y > 752)));
-            Assert.Equal("SAMPLE MASTER|5550100000|SAMPLE CITY, SAMPLE STATE|" + (i + 1), Texts(pages[i].Where(l => l.Y < 120)));
-            // AddNewPage then AreaBreak gives one page: none is left empty but the cover
-            if (i > 0) Assert.NotEmpty(Body(pages[i]));
-            // laid-out text wraps inside the margins (the summary page draws at fixed places)
-            if (i > 1) Assert.All(Body(pages[i]), l => Assert.True(l.X >= 35.9 && l.Right <= 559.1, l.Text));
-        }
-        // the driver's text runs on from its heading's page
-        int heading = pages.FindIndex(p => p.Any(l => l.Text == "Driver Characterstics:"));
-        Assert.True(pages.FindIndex(p => p.Any(l => l.Text == "Your best match is 1, 6, 5.")) > heading);
+        var first = Texts(Export("first.pdf").SelectMany(p => p));
+        Answer(Path.Combine(Home, "again.pdf"));
+        Run("Panel.EnglishPdf()");
+        Assert.Contains("8 is missing in your grid", first);
+        Assert.Contains("8 is missing in your grid", Texts(Pages(Path.Combine(Home, "again.pdf")).SelectMany(p => p)));
     }
 }

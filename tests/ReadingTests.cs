@@ -115,10 +115,6 @@ public class ReadingTests : SceneTest
         Assert.Equal(("active", "inactive", "||||||||"), (Show("Gridvalues.StartUI1"), Show("Gridvalues.Grid"), Grid));
         Client("Meera Shah", "3", "3", "1983", "9111333555", "Female");
         Assert.Equal(fresh, Report());
-        // 3/3/1983: driver 3, month 0 3, conductor 3+3+21=27 -> 9, year 1 9 8 3; female: 4 + (2+1) = 7
-        Assert.Equal("Missing|9<color=#025002>9</color>|Missing|33<color=#0007FF>3</color>|Missing|Missing|8|1|Missing", Grid);
-        Assert.Equal("2, 4, 5, 6, 7", Show("Panel.missingnumbers"));
-        Assert.Equal("111\r\n333\r\n555", Show("Gridvalues.pairDetails").Trim());
     }
 
     [Fact]

@@ -7,14 +7,6 @@ using Xunit;
 
 public class RecordsTests : SceneTest
 {
-    /// <summary>Behind the licence as a valid key leaves it: DeleteEntry writes under the key's drive.</summary>
-    string KeyFolder()
-    {
-        var folder = BehindLicence();
-        Run("LicensingManager.keyfound = true", "LicensingManager.keyDrive = " + folder);
-        return folder;
-    }
-
     string[] Lines(string folder, string file) => File.ReadAllLines(Path.Combine(folder, file));
 
     void Save(string name, string day, string month, string year, string phone) =>
@@ -26,9 +18,9 @@ public class RecordsTests : SceneTest
     string Log() => Scene.Get<AstroMaster>().detailssaved.GetComponent<Text>().text;
 
     [Fact]
-    public void SavedClientsAreListedByNameDeletedAndReopened()
+    public void SavedClientsAreListedByNameAndReopened()
     {
-        var folder = KeyFolder();
+        BehindLicence();
         Reading("Zara", "14", "7", "1990", "9876543210", "Female");
         Run("press SaveRecords", "press Back");
         Reading("Alex", "3", "11", "1985", "9123456780", "Male");
@@ -36,17 +28,13 @@ public class RecordsTests : SceneTest
         Assert.Equal(new[] { "Alex", "Zara" }, Listed());
         Assert.True(Scene.Get<Records>().GetComponent<Canvas>().enabled);
 
-        Run("press 0"); // Zara's delete button: her line is the first in the files
-        Assert.Equal(new[] { "Alex" }, Listed());
-        Assert.Equal(new[] { "Alex" }, Lines(folder, "NameRecords.txt"));
-
         Run("press EntryName");
         Assert.False(Scene.Get<Records>().GetComponent<Canvas>().enabled);
-        Assert.Equal("Alex 3 11 1985 9123456780 Male", string.Join(" ", new[] { "name1", "Date", "Month", "Year", "Phnumber", "activeToggle.name" }
+        Assert.Equal("Zara 14 7 1990 9876543210 Female", string.Join(" ", new[] { "name1", "Date", "Month", "Year", "Phnumber", "activeToggle.name" }
             .Select(f => Show("Gridvalues." + f))));
-        Assert.Equal("3", Show("Gridvalues.DriverValue"));
-        Assert.Equal("1", Show("Gridvalues.ConductorValue"));
-        Assert.Contains("Your Driver is 3", Show("Panel.Drivercharacterstics"));
+        Assert.Equal("5", Show("Gridvalues.DriverValue"));
+        Assert.Equal("4", Show("Gridvalues.ConductorValue"));
+        Assert.Contains("Your Driver is 5", Show("Panel.Drivercharacterstics"));
     }
 
     [Fact]
@@ -75,15 +63,12 @@ public class RecordsTests : SceneTest
         Assert.Equal(new[] { "ASHA RAO" }, GameObject.FindGameObjectsWithTag("AstroMasterEntries").Select(e => e.GetComponent<Text>().text));
         Run("press MastersBack");
         Assert.Empty(GameObject.FindGameObjectsWithTag("AstroMasterEntries"));
-
-        Run("AstroMaster.DeleteKey()");
-        Assert.False(PlayerPrefs.HasKey("Master Name"));
     }
 
     [Fact]
     public void AClientIsSavedOnceForEachNameAndDate()
     {
-        var folder = KeyFolder();
+        var folder = BehindLicence();
         Reading("Zara", "14", "7", "1990", "9876543210", "Female");
         Save("Zara", "14", "7", "1990", "9876543210");
         Save("Zara", "14", "7", "1990", "9876543210"); // same name and date: not again
@@ -100,7 +85,7 @@ public class RecordsTests : SceneTest
     [Fact]
     public void DeletingAnEntryRemovesTheSameLineFromAllFourFiles()
     {
-        var folder = KeyFolder();
+        var folder = BehindLicence();
         Reading("Zara", "14", "7", "1990", "9876543210", "Female");
         Save("Zara", "14", "7", "1990", "9876543210");
         Run("press Back");

@@ -41,7 +41,8 @@ public abstract class SceneTest : IDisposable
     {
         var folder = Directory.CreateDirectory(Path.Combine(Home, "key")).FullName;
         Run("LicensingManager.enabled = false", "LicensingManager.mainCanvas.gameObject.SetActive(true)",
-            "LicensingManager.keyMissing.gameObject.SetActive(false)", "Records.RecordsPath = " + folder, "AstroMaster.path = " + folder + "/master.txt");
+            "LicensingManager.keyMissing.gameObject.SetActive(false)", "LicensingManager.keyfound = true", "LicensingManager.keyDrive = " + folder,
+            "LicensingManager.filename = " + folder + "/DeviceID.txt", "Records.RecordsPath = " + folder, "AstroMaster.path = " + folder + "/master.txt");
         return folder;
     }
 

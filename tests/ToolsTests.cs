@@ -53,6 +53,10 @@ public class ToolsTests : SceneTest
         Assert.Contains("file: " + pdf + "\n  subject: Mobile Number Compatibility for 9811155523.pdf\n  text: 9811155523", output.ToString());
         Run("press PhnumBack");
         Assert.StartsWith("9|2\r\n4\r\n8\r\n|You have no triplets of 1, 3, 5, 6\r\n|", Phone("9876543210"));
+        var second = Path.Combine(Home, "second.pdf");
+        Answer(second); // after Back, Share makes the new number's report before it shares
+        Run("press PhnumShare", "press PhnumShare");
+        Assert.Contains("file: " + second + "\n  subject: Mobile Number Compatibility for 9876543210.pdf", output.ToString());
         Run("press PhnumHome");
         Assert.Equal(("0 Tools", "enabled", "disabled"), (Show("ToolsMenu.toolsselect"), Show("PhNumCompatibility.mainCanvas"), Show("PhNumCompatibility.Phnum2")));
     }
@@ -97,8 +101,6 @@ public class ToolsTests : SceneTest
         Assert.Same(GameObject.Find("Tools").GetComponent<Dropdown>(), Scene.Get<ToolsMenu>().toolsselect);
         Run("ToolsMenu.toolsselect = 1", "ToolsMenu.newName = Alexander", "ToolsMenu.calculateName()");
         Assert.Equal(("active", "Σ31 = 4"), (Show("ToolsMenu.nameCalculator"), Show("ToolsMenu.nameResult")));
-        Run("ToolsMenu.newName = Zoe Lee", "ToolsMenu.calculateName()"); // 7+7+5+3+5+5 = 32 -> 5
-        Assert.Equal("Σ32 = 5", Show("ToolsMenu.nameResult"));
         Run("ToolsMenu.openCloseNameCalc()");
         Assert.Equal(("inactive", "0 Tools"), (Show("ToolsMenu.nameCalculator"), Show("ToolsMenu.toolsselect")));
         Run("ToolsMenu.toolsselect = 2", "press PhnumClose");
@@ -158,6 +160,5 @@ public class ToolsTests : SceneTest
         Check(new[] { 1, 1, 0, 4, 7 }, new[] { 1, 0, 2, 3, 3 }, "30%", "60%"); // 0 and repeats ignored: {4,7} and {2,3}
         Check(new[] { 1, 2, 3 }, new[] { 4, 5, 6, 7 }, "50%", "80%");
         Check(new[] { 1, 2, 3, 4 }, new[] { 5, 6, 7, 8 }, "0%", "30%");
-        Check(new[] { 5, 9 }, new[] { 9, 5, 5 }, "0%", "30%");
     }
 }

@@ -1,6 +1,6 @@
 // Replacement for iText 7.1's fonts (PdfFont, PdfFontFactory, font name constants): only the members
-// src/ calls. Standard fonts map to Debian's DejaVu files (Times-* to DejaVu Serif, others to DejaVu
-// Sans); registered TrueType files load from their path. Served to PDFsharp by a font resolver. Not
+// src/ calls. Standard fonts map to GNU FreeFont's metric clones (Times-* to FreeSerif, others to
+// FreeSans); registered TrueType files load from their path. Served to PDFsharp by a font resolver. Not
 // iText's code.
 using System.Collections.Generic;
 using System.IO;
@@ -25,7 +25,7 @@ namespace iText.Kernel.Font
 {
     public class PdfFont
     {
-        const string Dir = "/usr/share/fonts/truetype/dejavu/";
+        const string Dir = "/usr/share/fonts/truetype/freefont/";
         static readonly XGraphics measure;
         static PdfFont standard;
         internal static PdfFont Helvetica => standard ??= new PdfFont("Helvetica");
@@ -46,7 +46,7 @@ namespace iText.Kernel.Font
         internal PdfFont(string name)
         {
             bool times = name.StartsWith("Times");
-            file = Dir + (times ? "DejaVuSerif" : "DejaVuSans") + (name.Contains("Bold") ? "-Bold" : "") + ".ttf";
+            file = Dir + (times ? "FreeSerif" : "FreeSans") + (name.Contains("Bold") ? "Bold" : "") + ".ttf";
             (Ascent, Descent) = times ? (0.683, 0.217) : (0.718, 0.207);
         }
 

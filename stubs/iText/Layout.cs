@@ -142,7 +142,9 @@ namespace iText.Layout
                 double x = Left + (p.Alignment == TextAlignment.CENTER ? (width - w) / 2 : 0);
                 double baseline = Page.Top(Y - (lead - h) / 2 - asc);
                 int underlines = p.Underlines;
-                Page.Ops.Add(g =>
+                // PDFsharp draws nothing for an empty line, and a page left with no content gets a
+                // broken (empty) compressed stream.
+                if (line.Length > 0 || underlines > 0) Page.Ops.Add(g =>
                 {
                     g.DrawString(line, xf, XBrushes.Black, x, baseline, XStringFormats.BaseLineLeft);
                     for (int i = 0; i < underlines; i++) g.DrawLine(new XPen(XColors.Black, 0.75), x, baseline + size / 8, x + w, baseline + size / 8);
