@@ -14,6 +14,7 @@ using iText.Layout.Element;
 using iText.Layout.Properties;
 using iText.Kernel.Pdf;
 using iText.Kernel.Font;
+using iText.IO;
 using iText.IO.Font;
 using iText.IO.Font.Constants;
 using TextAlignment = iText.Layout.Properties.TextAlignment;

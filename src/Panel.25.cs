@@ -395,8 +395,8 @@ public partial class Panel : MonoBehaviour
                 
                 if (phnToggle.isOn)
                 {
-                pdfDoc.AddNewPage();
-                document.Add(new iText.Layout.Element.AreaBreak());
+                    pdfDoc.AddNewPage();
+                    document.Add(new iText.Layout.Element.AreaBreak());
 
                     Paragraph l13 = new Paragraph("Mobile Number Compatibility").SetFont(PdfFontFactory.CreateFont("Times-Bold")).SetFontSize(18).SetTextAlignment(TextAlignment.CENTER).SetPaddingBottom(50);
                     Paragraph l14 = new Paragraph("Mobile Number: " + Gridvalues.instance.Phnumber.text).SetFont(PdfFontFactory.CreateFont("Times-Bold")).SetFontSize(18).SetTextAlignment(TextAlignment.CENTER).SetPaddingBottom(30);

@@ -337,7 +337,7 @@ public partial class Panel : MonoBehaviour
             }
             if (Gridvalues.instance.Driver == 7 && Gridvalues.instance.Conductor == 7)
             {
-                // Same pattern as (7,5), with the sentence naming 7.
+                // Same sentence as (7,5).
                 avoidProfessions += "Congratulations, Your power of number 7 is perfect for all types of work";
             }
             if (Gridvalues.instance.Driver == 7 && Gridvalues.instance.Conductor == 8)

@@ -2,7 +2,7 @@ using UnityEngine;
 public partial class Sentences : MonoBehaviour
 {
     /// <summary>
-    /// Assigns the English text for every field below. Until this runs, each field holds its
+    /// Assigns the English text for every field it sets. Until this runs, each field holds its
     /// default null, so anything in this partial class that reads them must run after it. Calling
     /// it again reassigns the same literals, so repeated calls leave the same state.
     /// </summary>

@@ -10,9 +10,7 @@ namespace SimpleFileBrowser
     {
         public class Filter
         {
-            public readonly string name;
-            public readonly string extension;
-            public Filter(string name, string extension) { this.name = name; this.extension = extension; }
+            public Filter(string name, string extension) { }
         }
 
         public static bool Success { get; private set; }

@@ -11,9 +11,6 @@ namespace UnityEngine.Events
     public abstract class UnityEventBase
     {
         internal readonly List<Delegate> listeners = new List<Delegate>();
-        /// <summary>The listeners in the order added (scene and runtime alike).</summary>
-        public IReadOnlyList<Delegate> Listeners => listeners;
-        public void RemoveAllListeners() => listeners.Clear();
 
         // A copy whose listeners on objects that remap maps (Instantiate's clones) are re-bound to the mapped object.
         internal UnityEventBase CloneWith(Func<object, object> remap)
@@ -31,14 +28,12 @@ namespace UnityEngine.Events
     public class UnityEvent : UnityEventBase
     {
         public void AddListener(UnityAction call) => listeners.Add(call);
-        public void RemoveListener(UnityAction call) => listeners.RemoveAll(d => d.Equals(call));
         public void Invoke() { foreach (var d in listeners.ToArray()) ((UnityAction)d)(); }
     }
 
     public class UnityEvent<T0> : UnityEventBase
     {
         public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-        public void RemoveListener(UnityAction<T0> call) => listeners.RemoveAll(d => d.Equals(call));
         public void Invoke(T0 arg0) { foreach (var d in listeners.ToArray()) ((UnityAction<T0>)d)(arg0); }
     }
 }

@@ -11,7 +11,6 @@ namespace UnityEngine
         internal bool active = true;
         string _tag = "Untagged";
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, true) { }
         internal GameObject(string name, bool withTransform)
         {
@@ -79,7 +78,6 @@ namespace UnityEngine
         public Vector3 localPosition;
 
         public Transform parent { get => parentT; set => SetParent(value, true); }
-        public int childCount => children.Count;
         public Transform GetChild(int index) => children[index];
         public Vector3 position
         {
@@ -87,7 +85,6 @@ namespace UnityEngine
             set => localPosition = parentT == null ? value : value - parentT.position;
         }
 
-        public void SetParent(Transform p) => SetParent(p, true);
         public void SetParent(Transform p, bool worldPositionStays)
         {
             var world = position;
@@ -96,7 +93,6 @@ namespace UnityEngine
             p?.children.Add(this);
             if (worldPositionStays) position = world;
         }
-        public int GetSiblingIndex() => parentT == null ? 0 : parentT.children.IndexOf(this);
         public void SetSiblingIndex(int index)
         {
             if (parentT == null) return;

@@ -180,7 +180,6 @@ namespace UnityEngine
                 switch (e.Current)
                 {
                     case WaitForEndOfFrame _: co.kind = Coroutine.Wait.EndOfFrame; return;
-                    case WaitForSeconds w: co.kind = Coroutine.Wait.Seconds; co.until = now + w.seconds; return;
                     case Coroutine c when c.done: continue;
                     case Coroutine c: co.kind = Coroutine.Wait.Other; co.waitFor = c; return;
                     case IEnumerator n: co.stack.Push(n); continue;
@@ -197,7 +196,6 @@ namespace UnityEngine
                 if (co.owner.destroyed || !co.owner.gameObject.activeInHierarchy) { co.done = true; continue; }
                 bool ready = endOfFrame ? co.kind == Coroutine.Wait.EndOfFrame
                     : co.yieldFrame < frame && (co.kind == Coroutine.Wait.NextFrame
-                        || co.kind == Coroutine.Wait.Seconds && now + Eps >= co.until
                         || co.kind == Coroutine.Wait.Other && co.waitFor.done);
                 if (ready) Step(co);
             }
@@ -249,22 +247,16 @@ namespace UnityEngine
 
     public class YieldInstruction { }
     public sealed class WaitForEndOfFrame : YieldInstruction { }
-    public sealed class WaitForSeconds : YieldInstruction
-    {
-        internal readonly float seconds;
-        public WaitForSeconds(float seconds) { this.seconds = seconds; }
-    }
     public class AsyncOperation : YieldInstruction { }
 
     public sealed class Coroutine : YieldInstruction
     {
-        internal enum Wait { NextFrame, EndOfFrame, Seconds, Other }
+        internal enum Wait { NextFrame, EndOfFrame, Other }
         internal MonoBehaviour owner;
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         internal bool done;
         internal Wait kind;
         internal int yieldFrame;
-        internal double until;
         internal Coroutine waitFor;
     }
 
@@ -276,7 +268,7 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32, Delete = 127,
+        Tab = 9, Escape = 27,
         UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276,
     }
 }

@@ -6,7 +6,7 @@ using SkiaSharp;
 namespace UnityEngine
 {
     public enum TextureFormat { RGBA32 = 4, RGB24 = 3 }
-    public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
+    public enum FontStyle { Normal }
 
     public class Texture2D : Object
     {
@@ -64,8 +64,7 @@ namespace UnityEngine
 
     public sealed class Sprite : Object
     {
-        public Texture2D texture { get; private set; }
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { texture = texture, name = texture.name };
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { name = texture.name };
     }
 
     public class Font : Object { }

@@ -33,9 +33,7 @@ namespace UnityEngine.UI
         public Color color = Color.white;
     }
 
-    public class MaskableGraphic : Graphic { }
-
-    public class Text : MaskableGraphic
+    public class Text : Graphic
     {
         string _text = "";
         public string text { get => _text; set => _text = value ?? ""; }
@@ -44,7 +42,7 @@ namespace UnityEngine.UI
         public FontStyle fontStyle;
     }
 
-    public class Image : MaskableGraphic
+    public class Image : Graphic
     {
         public Sprite sprite;
     }
@@ -64,7 +62,6 @@ namespace UnityEngine.UI
     {
         bool _isOn;
         ToggleGroup _group;
-        public UnityEvent<bool> onValueChanged = new UnityEvent<bool>();
 
         public ToggleGroup group
         {
@@ -85,7 +82,6 @@ namespace UnityEngine.UI
                     _isOn = true;
                     _group.NotifyToggleOn(this);
                 }
-                onValueChanged.Invoke(_isOn);
             }
         }
     }
@@ -97,13 +93,6 @@ namespace UnityEngine.UI
         IEnumerable<Toggle> Members() => Player.components.OfType<Toggle>().Where(t => t.group == this && !t.destroyed && t.isActiveAndEnabled);
         public IEnumerable<Toggle> ActiveToggles() => Members().Where(t => t.isOn).ToList();
         public bool AnyTogglesOn() => Members().Any(t => t.isOn);
-        public void SetAllTogglesOff()
-        {
-            bool old = allowSwitchOff;
-            allowSwitchOff = true;
-            foreach (var t in Members().ToList()) t.isOn = false;
-            allowSwitchOff = old;
-        }
         internal void NotifyToggleOn(Toggle toggle)
         {
             foreach (var t in Members().ToList()) if (t != toggle) t.isOn = false;
@@ -114,8 +103,6 @@ namespace UnityEngine.UI
     {
         string _text = "";
         public Text textComponent;
-        public UnityEvent<string> onValueChanged = new UnityEvent<string>();
-        public UnityEvent<string> onEndEdit = new UnityEvent<string>();
 
         public string text
         {
@@ -124,7 +111,6 @@ namespace UnityEngine.UI
             {
                 if (_text == value) return;
                 _text = value ?? "";
-                onValueChanged.Invoke(_text);
                 if (textComponent != null) textComponent.text = _text;
             }
         }
@@ -140,7 +126,6 @@ namespace UnityEngine.UI
         public class OptionData
         {
             public string text;
-            public OptionData() { }
             public OptionData(string text) { this.text = text; }
         }
 

@@ -9,11 +9,10 @@ namespace UnityEngine.Video
     public sealed class VideoPlayer : Behaviour
     {
         public VideoClip clip;
-        public bool isPlaying { get; private set; }
         public void Prepare() { }
-        public void Play() => isPlaying = true;
-        public void Pause() => isPlaying = false;
-        public void Stop() => isPlaying = false;
+        public void Play() { }
+        public void Pause() { }
+        public void Stop() { }
     }
 }
 

@@ -61,7 +61,7 @@ namespace iText.Layout.Element
     public class Paragraph : IBlockElement
     {
         internal readonly Text Content;
-        internal object Font; // a PdfFont, or a family name (which needs a font provider)
+        internal PdfFont Font;
         internal float? Size; internal TextAlignment? Alignment;
         internal float Leading = 1.35f, PaddingBottom;
         internal bool Bold; internal int Underlines;
@@ -69,7 +69,6 @@ namespace iText.Layout.Element
         public Paragraph(string text) : this(new Text(text)) { }
         public Paragraph(Text text) { Content = text; }
         public Paragraph SetFont(PdfFont font) { Font = font; return this; }
-        public Paragraph SetFont(string font) { Font = font; return this; }
         public Paragraph SetFontSize(float fontSize) { Size = fontSize; return this; }
         public Paragraph SetTextAlignment(TextAlignment? alignment) { Alignment = alignment; return this; }
         public Paragraph SetMultipliedLeading(float leading) { Leading = leading; return this; }
@@ -123,9 +122,8 @@ namespace iText.Layout
 
         void Lay(Paragraph p)
         {
-            if (p.Font is string) throw new InvalidOperationException("Font family name '" + p.Font + "' cannot be resolved without a font provider.");
             var t = p.Content;
-            var font = t.Font ?? (PdfFont)p.Font ?? PdfFont.Helvetica;
+            var font = t.Font ?? p.Font ?? PdfFont.Helvetica;
             float size = t.Size ?? p.Size ?? 12;
             var xf = font.X(size, p.Bold);
             double asc = font.Ascent * size, h = (font.Ascent + font.Descent) * size, lead = h * p.Leading, width = Right - Left;
