@@ -1,4 +1,4 @@
-// The start: builds the desktop scene, runs Awake, Start and the frames, then reads typed commands
+// The start: builds the desktop scene (with `android`, the phone build's), runs Awake, Start and the frames, then reads typed commands
 // on standard input, one a line (Unity's part, and no more). See README for the commands.
 using System;
 using System.Collections;
@@ -11,9 +11,9 @@ using UnityEngine.UI;
 
 public static class Program
 {
-    public static void Main()
+    public static void Main(string[] args)
     {
-        Scene.Build();
+        Scene.Build(android: args.Contains("android"));
         Player.RunUntilIdle();
         string line;
         while (!Player.QuitRequested && (line = Console.ReadLine()) != null)
