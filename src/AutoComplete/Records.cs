@@ -308,7 +308,7 @@ namespace AutoComplete
                 AddEntrytoFiles();
             }
             List<GameObject> deletions = new List<GameObject>();
-            deletions = GameObject.FindGameObjectsWithTag("DeleteEntry").ToList();
+            deletions = GameObject.FindGameObjectsWithTag("DeleteEntry").OrderBy(go => int.Parse(go.name)).ToList();
 
             for (int i = 0; i < deletions.Count; i++)
             {
