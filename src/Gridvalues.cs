@@ -110,8 +110,12 @@ public class Gridvalues : MonoBehaviour
         StartUI22.SetActive(false);
         StartUI23.SetActive(false);
 
-        // These sums are reset on every submit. Driver, MonthSum, namesum, Remainder and
-        // gridDigits are not reset, so a second submit adds onto the previous run's values.
+        // These sums are reset on every submit. Remainder is not reset, so a second submit adds
+        // onto the previous run's value.
+        Driver = 0;
+        MonthSum = 0;
+        namesum = 0;
+        gridDigits.Clear();
         sum1 = 0;
         sum2 = 0;
         sum3 = 0;
@@ -478,8 +482,8 @@ public class Gridvalues : MonoBehaviour
 
     /// <summary>
     /// Adds a letter value for each character using the table below. Any character not in the
-    /// table, such as a space or a digit, adds nothing. namesum is never cleared here, so it builds
-    /// up across calls.
+    /// table, such as a space or a digit, adds nothing. namesum is not cleared here; submit clears
+    /// it before each run.
     /// </summary>
     public void name_sum()
     {
@@ -722,7 +726,7 @@ public class Gridvalues : MonoBehaviour
     public void dob_month()
     {
         // The month's two digits go into the grid as-is, so months 1 to 9 add a leading 0.
-        // MonthSum is never cleared, so it builds up across submits.
+        // MonthSum is not cleared here; submit clears it before each run.
         month = Convert.ToInt16(Month.text);
         num3 = (month / 10);
         num4 = (month % 10);
