@@ -81,9 +81,9 @@ public class MatchMaking : MonoBehaviour
     public void Update()
     {
         // Runs every frame and keeps the submit button disabled until both forms pass the length
-        // checks. Names need at least 3 characters, day and month at most 2, and the year exactly
+        // checks. Names need at least 3 characters, day and month 1 or 2, and the year exactly
         // 4. Each gender group also needs a toggle on. The range check runs only after these pass.
-        if (_name1.text.Length >= 3 && _name2.text.Length >= 3 && date1.text.Length <= 2 && date2.text.Length <= 2 && month1.text.Length <= 2 && month2.text.Length <= 2 && year1.text.Length == 4 && year2.text.Length == 4 && gender1.AnyTogglesOn() && gender2.AnyTogglesOn())
+        if (_name1.text.Length >= 3 && _name2.text.Length >= 3 && date1.text.Length >= 1 && date1.text.Length <= 2 && date2.text.Length >= 1 && date2.text.Length <= 2 && month1.text.Length >= 1 && month1.text.Length <= 2 && month2.text.Length >= 1 && month2.text.Length <= 2 && year1.text.Length == 4 && year2.text.Length == 4 && gender1.AnyTogglesOn() && gender2.AnyTogglesOn())
         {
             if (Interactabllity())
             {
