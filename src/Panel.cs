@@ -270,7 +270,12 @@ public partial class Panel : MonoBehaviour
         // persistent storage is kept as it is.
         if (!File.Exists(filepath2))
         {
-            File.Copy(UnityEngine.Application.dataPath + "/StreamingAssets/" + databaseLanguage, filepath2);
+            var dbRequest = UnityWebRequest.Get(System.IO.Path.Combine(Application.streamingAssetsPath, databaseLanguage));
+            dbRequest.SendWebRequest();
+            while (!dbRequest.isDone)
+                ;
+            File.WriteAllBytes(filepath2, dbRequest.downloadHandler.data);
+            dbRequest.Dispose();
         }
 
         // Opens the encrypted database with the given key. The false argument is passed to the
