@@ -32,8 +32,9 @@ public class PhNumCheck : MonoBehaviour
     bool interactability()
     {
         // Any one check failing keeps the button disabled. Day and month must parse as integers,
-        // so a non-numeric entry would throw here. The year is checked only for length, not range.
-        if (int.Parse(date.text) > 31 || int.Parse(date.text)<1 || int.Parse(month.text) > 12 || int.Parse(month.text) < 1||Name.text.Length<3||year.text.Length<4||PhnNumber.text.Length<10)
+        // so a non-numeric entry keeps it disabled. The year is checked only for length, not range.
+        int d, m;
+        if (!int.TryParse(date.text, out d) || !int.TryParse(month.text, out m) || d > 31 || d<1 || m > 12 || m < 1||Name.text.Length<3||year.text.Length<4||PhnNumber.text.Length<10)
             return false;
         else
             return true;
