@@ -74,7 +74,12 @@ public class PhNumCompatibility : MonoBehaviour
         // StreamingAssets will not replace an existing copy.
         if (!System.IO.File.Exists(dstPath_1))
         {
-            System.IO.File.Copy(Application.dataPath + "/StreamingAssets/" + databaseLanguage, dstPath_1);
+            var dbRequest = UnityEngine.Networking.UnityWebRequest.Get(System.IO.Path.Combine(Application.streamingAssetsPath, databaseLanguage));
+            dbRequest.SendWebRequest();
+            while (!dbRequest.isDone)
+                ;
+            System.IO.File.WriteAllBytes(dstPath_1, dbRequest.downloadHandler.data);
+            dbRequest.Dispose();
         }
         SQLiteConnection _Connection = new SQLiteConnection(dstPath_1, "DATABASE_PASSWORD_PLACEHOLDER");
         // The connection is closed right after the read, because every later lookup uses the
