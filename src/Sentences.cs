@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using UnityEngine;
+using UnityEngine.Networking;
 using SqlCipher4Unity3D;
 using System.Collections.Generic;
 
@@ -30,7 +31,12 @@ public partial class Sentences : MonoBehaviour
 		if (!File.Exists(databasePath))
 		{
 			// if it doesn't exist, copy it from the streaming assets folder to the persistent data folder
-			File.Copy(Application.dataPath + "/StreamingAssets/" + databaseLanguage, databasePath);
+			var request = UnityWebRequest.Get(Path.Combine(Application.streamingAssetsPath, databaseLanguage));
+			request.SendWebRequest();
+			while (!request.isDone)
+				;
+			File.WriteAllBytes(databasePath, request.downloadHandler.data);
+			request.Dispose();
 		}
 
 		// The key must match the one the bundled file was encrypted with, or the queries below
