@@ -69,6 +69,13 @@ public class ToolsTests : SceneTest
         Assert.False(MatchSubmitEnabled); // person 1 has no gender yet
         Run("press Gender1/Male", "MatchMaking.date2 = 32");
         Assert.False(MatchSubmitEnabled);
+        foreach (var bad in new[] { "", "ab" }) // empty, not a number
+        {
+            Run("MatchMaking.date2 = 23");
+            Assert.True(MatchSubmitEnabled);
+            Run("MatchMaking.date2 = " + bad);
+            Assert.False(MatchSubmitEnabled, bad);
+        }
         Run("MatchMaking.date2 = 23", "press MatchSubmit");
         Assert.Equal(("disabled", "enabled"), (Show("MatchMaking.matchmakingInput"), Show("MatchMaking.matchmakingResults")));
         // 14/7/1990 male: driver 5, conductor 5+7+19=31 -> 4, Kua 11-10 = 1; 23/11/1992 female: 5, 5+2+21=28 -> 1, Kua 4+3 = 7
