@@ -79,10 +79,11 @@ namespace AutoComplete
         }
 
         /// <summary>
-        /// Runs every reading panel in a fixed order after the grid is copied and built.
+        /// Runs every reading panel in a fixed order after the grid is cleared, copied and built.
         /// </summary>
         void CallRemFunctions()
         {
+            GridRep.instance.Clear();
             GridRep.instance.copygridnumbers();
             GridRep.instance.createGrid();
             Panel.instance.missingNum();
