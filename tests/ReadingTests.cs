@@ -68,7 +68,7 @@ public class ReadingTests : SceneTest
         Assert.False(SubmitEnabled); // no name
         Run("press Submit");
         Assert.Equal("inactive", Show("Gridvalues.Grid"));
-        foreach (var (field, bad, good) in new[] { ("name1", "Al", "Alex"), ("Date", "", "14"), ("Date", "32", "14"), ("Month", "13", "7"),
+        foreach (var (field, bad, good) in new[] { ("name1", "Al", "Alex"), ("Date", "", "14"), ("Date", "32", "14"), ("Month", "13", "7"), ("Month", "ab", "7"),
             ("Year", "199", "1990"), ("Phnumber", "987654321", "9876543210") })
         {
             Run($"Gridvalues.{field} = {bad}");
