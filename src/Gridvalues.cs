@@ -487,7 +487,7 @@ public class Gridvalues : MonoBehaviour
     /// </summary>
     public void name_sum()
     {
-        name_string = name1.text.ToString();
+        name_string = name1.text;
         for (int i = 0; i < name_string.Length; i++)
         {
             if ((name_string[i] == 'A') || (name_string[i] == 'I') || (name_string[i] == 'J') || (name_string[i] == 'Q') || (name_string[i] == 'Y') || (name_string[i] == 'a') || (name_string[i] == 'i') || (name_string[i] == 'j') || (name_string[i] == 'q') || (name_string[i] == 'y'))

@@ -340,7 +340,7 @@ public partial class Panel : MonoBehaviour
         // still passes this check.
         if (newName.text.Length >= 3)
         {
-            var inputName = newName.text.ToString();
+            var inputName = newName.text;
             int sum = 0;
             for (int i = 0; i < inputName.Length; i++)
             {

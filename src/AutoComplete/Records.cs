@@ -188,9 +188,9 @@ namespace AutoComplete
                 Genderentry.name = GenderEntry[i];
                 entryPrefab.transform.GetChild(3).name = i.ToString();
                 
-                entryPrefab.transform.GetChild(4).name = PhoneEntry[i].ToString();
+                entryPrefab.transform.GetChild(4).name = PhoneEntry[i];
                 entryPrefab.name = namesEntry[i];
-                GameObject entryObject = Instantiate(entryPrefab, transform.GetChild(0).transform.GetChild(0).transform.GetChild(0).transform) as GameObject;
+                GameObject entryObject = Instantiate(entryPrefab, transform.GetChild(0).transform.GetChild(0).transform.GetChild(0).transform);
                 entryObject.GetComponent<RectTransform>().anchoredPosition = startPoint.anchoredPosition;
                 startPoint.anchoredPosition = new Vector2(startPoint.anchoredPosition.x, startPoint.anchoredPosition.y - 30);
             }
