@@ -103,7 +103,8 @@ public class MatchMaking : MonoBehaviour
     bool Interactabllity()
     {
         // Each field must be a number. The day must be 1..31 and the month 1..12 for both people,
-        // and the year must be positive. The day is not checked against the month, so 31 in month 2 still passes.
+        // and the year must be positive. The day is not checked against the month, so 31 in
+        // month 2 still passes.
         int d1, d2, m1, m2, y1, y2;
         if (!int.TryParse(date1.text, out d1) || !int.TryParse(date2.text, out d2) || !int.TryParse(month1.text, out m1) || !int.TryParse(month2.text, out m2) || !int.TryParse(year1.text, out y1) || !int.TryParse(year2.text, out y2) || d1 > 31 || d2 > 31 || m1 > 12 || m2 > 12 || d1 <= 0 || d2 <= 0 || m1 <= 0 || m2 <= 0 || y1 <= 0 || y2 <= 0)
         {

@@ -9,7 +9,6 @@ public class ReadingTests : SceneTest
 {
     public ReadingTests() => BehindLicence();
 
-    static string Grid => string.Join("|", Enumerable.Range(1, 9).Select(i => Program.Show(Program.Value("GridRep.box" + i))));
     static bool SubmitEnabled => Scene.Get<PhNumCheck>().GetComponent<Button>().interactable;
 
     /// <summary>Fills the form, turns on the gender toggle if it is off, and presses Submit.</summary>

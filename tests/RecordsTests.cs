@@ -15,8 +15,6 @@ public class RecordsTests : SceneTest
 
     string[] Listed() => Scene.Get<Records>().entries.Where(e => e != null).Select(e => e.transform.GetChild(0).GetComponent<Text>().text).ToArray();
 
-    string Grid() => string.Join("|", Enumerable.Range(1, 9).Select(i => Show("GridRep.box" + i)));
-
     string Log() => Scene.Get<AstroMaster>().detailssaved.GetComponent<Text>().text;
 
     [Fact]
@@ -37,9 +35,9 @@ public class RecordsTests : SceneTest
         Assert.Equal("5", Show("Gridvalues.DriverValue"));
         Assert.Equal("4", Show("Gridvalues.ConductorValue"));
         Assert.Contains("Your Driver is 5", Show("Panel.Drivercharacterstics"));
-        var grid = Grid();
+        var grid = Grid;
         Run("press OpenRecords", "press EntryName"); // again, while Zara's reading still shows
-        Assert.Equal(("Σ11 = 2", "5", "4", grid), (Show("Gridvalues.NameValue"), Show("Gridvalues.DriverValue"), Show("Gridvalues.ConductorValue"), Grid()));
+        Assert.Equal(("Σ11 = 2", "5", "4", grid), (Show("Gridvalues.NameValue"), Show("Gridvalues.DriverValue"), Show("Gridvalues.ConductorValue"), Grid));
     }
 
     [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -32,6 +33,9 @@ public abstract class SceneTest : IDisposable
     }
 
     protected string Show(string path) => Program.Show(Program.Value(path));
+
+    /// <summary>The nine Lo Shu boxes of the main grid, joined by "|".</summary>
+    protected static string Grid => string.Join("|", Enumerable.Range(1, 9).Select(i => Program.Show(Program.Value("GridRep.box" + i))));
 
     /// <summary>Answers the next file dialogs with these lines.</summary>
     protected static void Answer(params string[] lines) => Console.SetIn(new StringReader(string.Join("\n", lines) + "\n"));
