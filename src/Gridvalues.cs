@@ -85,6 +85,12 @@ public class Gridvalues : MonoBehaviour
     {
         // FirstOrDefault gives null when no gender toggle is on.
         activeToggle = gender.ActiveToggles().FirstOrDefault(); 
+        // A day, month or year that Convert.ToInt16 cannot read, or a phone number that long.Parse
+        // cannot read (a letter in the year, a record saved from an unfinished form), would throw
+        // below after the form is hidden and leave an empty screen, so the form stays instead.
+        short n; long p;
+        if (!short.TryParse(Date.text, out n) || !short.TryParse(Month.text, out n) || !short.TryParse(Year.text, out n) || (Phnumber.text != "" && !long.TryParse(Phnumber.text, out p)))
+            return;
 
         StartUI1.SetActive(false);
         StartUI2.SetActive(false);

@@ -390,7 +390,31 @@ public partial class Panel:MonoBehaviour
 			{
 			case 1:
 				repetitionDetails+="3¼,d ckj rhu½%\r\n" + 
-					"vius pkVZ esa ,d ckj 3 okys yksx cgqr vPNh dYiuk 'kfä] ekufld :i ls lrdZ vkSj vkerkSj ij jpukRed gksrs gSaA vki ges'kk vkmV&v‚Q&n&c‚Dl –f'Vdks.k ysrs gSaA bl d‚Ecks okys dbZ yksx ys[kd cu tkrs gSa D; ksafd vkids ikl viuh jpukRed dYiuk dks pkSuy djus vkSj vius fopkjksa dks 'kCnksa esa O;ä djus dh {kerk gSA\r\n\r\n";
+					"vius pkVZ esa ,d ckj 3 okys yksxksa dk fnekx cgqr vPNk vkSj jpukRed gksrk gS vkSj ;knnk'r mR—\"V gksrh gSA vius y{;ksa rd igq¡pus ds fy, vkidk –f\"Vdks.k ges'kk ldkjkRed jgrk gSA vki vius vk'kkokn vkSj bZekunkjh ls nwljksa dks çsfjr dj ikrs gSaA\r\n\r\n";
+				break;
+			case 2:
+				repetitionDetails+="33¼nks ckj rhu½%\r\n" + 
+					"vius pkVZ esa nks ckj 3 okys yksx cgqr vPNh dYiuk 'kfä] ekufld :i ls lrdZ vkSj vkerkSj ij jpukRed gksrs gSaA vki ges'kk vkmV&v‚Q&n&c‚Dl –f'Vdks.k ysrs gSaA bl d‚Ecks okys dbZ yksx ys[kd cu tkrs gSa D; ksafd vkids ikl viuh jpukRed dYiuk dks pkSuy djus vkSj vius fopkjksa dks 'kCnksa esa O;ä djus dh {kerk gSA\r\n\r\n";
+				break;
+			case 3:
+				repetitionDetails+="333¼rhu ckj rhu½%\r\n" + 
+					"vius pkVZ esa rhu ckj 3 okys yksx viuh le`) dYiukvksa esa thrs gSaA vkidks vDlj nwljksa ls vPNh rjg tqM+uk dfBu yxrk gS vkSj vki vkRedsafær vkSj lcls dVs gq, fn[k ldrs gSaA vkidh ekufld {kerk mR—\"V gS] ysfdu vki vDlj viuk thou liuksa dh nqfu;k esa fcrkrs gSaA vkidks nwljksa dks le>uk dfBu yxrk gS vkSj vki dHkh&dHkh cgl djus okys vkSj NksVh ckrksa ij vM+us okys gks ldrs gSaA\r\n\r\n";
+				break;
+			case 4:
+				repetitionDetails+="3333¼pkj ckj rhu½%\r\n" + 
+					"vius pkVZ esa pkj ckj 3 okys yksx cgqr vO;kogkfjd] vR;f/kd dYiuk'khy vkSj Hk;Hkhr gksrs gSaA bu lc ckrksa ds dkj.k vkids fy, jkst+ejkZ ds thou esa Bhd ls dke djuk dfBu gks tkrk gSA\r\n\r\n";
+				break;
+			case 5:
+				repetitionDetails+="33333¼ik¡p ckj rhu½%\r\n" + 
+					"vius pkVZ esa ik¡p ckj 3 okys yksx cgqr vO;kogkfjd] vR;f/kd dYiuk'khy vkSj Hk;Hkhr gksrs gSaA bu lc ckrksa ds dkj.k vkids fy, jkst+ejkZ ds thou esa Bhd ls dke djuk dfBu gks tkrk gSA\r\n\r\n";
+				break;
+			case 6:
+				repetitionDetails+="333333¼Ng ckj rhu½%\r\n" + 
+					"vius pkVZ esa Ng ckj 3 okys yksx cgqr vO;kogkfjd] vR;f/kd dYiuk'khy vkSj Hk;Hkhr gksrs gSaA bu lc ckrksa ds dkj.k vkids fy, jkst+ejkZ ds thou esa Bhd ls dke djuk dfBu gks tkrk gSA\r\n\r\n";
+				break;
+			case 7:
+				repetitionDetails+="3333333¼lkr ckj rhu½%\r\n" + 
+					"vius pkVZ esa lkr ckj 3 okys yksx cgqr vO;kogkfjd] vR;f/kd dYiuk'khy vkSj Hk;Hkhr gksrs gSaA bu lc ckrksa ds dkj.k vkids fy, jkst+ejkZ ds thou esa Bhd ls dke djuk dfBu gks tkrk gSA\r\n\r\n";
 				break;
 			}
 

@@ -31,10 +31,11 @@ public class PhNumCheck : MonoBehaviour
     }
     bool interactability()
     {
-        // Any one check failing keeps the button disabled. Day and month must parse as integers,
-        // so a non-numeric entry keeps it disabled. The year is checked only for length, not range.
-        int d, m;
-        if (!int.TryParse(date.text, out d) || !int.TryParse(month.text, out m) || d > 31 || d<1 || m > 12 || m < 1||Name.text.Length<3||year.text.Length<4||PhnNumber.text.Length<10)
+        // Any one check failing keeps the button disabled. Day, month, year and phone number must
+        // parse as Gridvalues.submit reads them, so a non-numeric entry keeps it disabled. The year
+        // is checked only for length, not range.
+        int d, m; short y; long p;
+        if (!int.TryParse(date.text, out d) || !int.TryParse(month.text, out m) || !short.TryParse(year.text, out y) || !long.TryParse(PhnNumber.text, out p) || d > 31 || d<1 || m > 12 || m < 1||Name.text.Length<3||year.text.Length<4||PhnNumber.text.Length<10)
             return false;
         else
             return true;

@@ -68,7 +68,7 @@ public class ReadingTests : SceneTest
         Run("press Submit");
         Assert.Equal("inactive", Show("Gridvalues.Grid"));
         foreach (var (field, bad, good) in new[] { ("name1", "Al", "Alex"), ("Date", "", "14"), ("Date", "32", "14"), ("Month", "13", "7"), ("Month", "ab", "7"),
-            ("Year", "199", "1990"), ("Phnumber", "987654321", "9876543210") })
+            ("Year", "199", "1990"), ("Year", "199o", "1990"), ("Phnumber", "987654321", "9876543210"), ("Phnumber", "98765432l0", "9876543210") })
         {
             Run($"Gridvalues.{field} = {bad}");
             Assert.False(SubmitEnabled, field + " " + bad);
@@ -133,6 +133,9 @@ public class ReadingTests : SceneTest
             Assert.Contains(repeated, Show("Panel.repetitionDigits"));
             Run("press Back");
         }
+        Run("Translations.langSelect = 1");
+        Client("Ravi", "13", "3", "1990", "9876543210", "Male"); // two 3s, in Hindi
+        Assert.Contains("33¼nks ckj rhu½%\r\nvius pkVZ esa nks ckj 3", Show("Panel.repetitionDigits"));
     }
 
     [Fact]

@@ -38,6 +38,10 @@ public class RecordsTests : SceneTest
         var grid = Grid;
         Run("press OpenRecords", "press EntryName"); // again, while Zara's reading still shows
         Assert.Equal(("Σ11 = 2", "5", "4", grid), (Show("Gridvalues.NameValue"), Show("Gridvalues.DriverValue"), Show("Gridvalues.ConductorValue"), Grid));
+        Run("press Back");
+        Save("Mira", "", "7", "1990", "9876543210");
+        Run("press OpenRecords", "press Mira(Clone)/EntryName");
+        Assert.Equal(("active", "inactive"), (Show("Gridvalues.StartUI1"), Show("Gridvalues.Result1UI1"))); // no day in the record: the form stays
     }
 
     [Fact]
